@@ -1,0 +1,9 @@
+namespace PeltaVel.Classes
+{
+    /// <summary>
+    /// A class representing card type.
+    /// </summary>
+    public class CardTypeModel : BaseModel
+    {
+    }
+}

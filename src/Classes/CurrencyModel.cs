@@ -1,0 +1,9 @@
+namespace PeltaVel.Classes
+{
+    /// <summary>
+    /// A class representing a currency.
+    /// </summary>
+    public class CurrencyModel : BaseModel
+    {
+    }
+}

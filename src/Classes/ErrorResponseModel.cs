@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace PeltaVel.Classes
+{
+    /// <summary>
+    /// Inherits Success and Message from ResponseModel and adds an error code and link.
+    /// </summary>
+    public class ErrorResponseModel : ResponseModel
+    {
+        public int ErrorCode { get; set; }
+        public string ErrorLink { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace PeltaVel.Classes
+{
+    /// <summary>
+    /// A class representing Water Region.
+    /// </summary>
+    public class WaterRegionModel : BaseModel
+   {
+    }
+}
