@@ -1,3 +1,5 @@
+// Left out of the build (see README.md): the second copies of ApiBase members that stand twice,
+// and members built on types of another program that nothing in PeltaVel calls.
 using Microsoft.SqlServer.Server;
 using Newtonsoft.Json;
 using PeltaVel.Classes;
@@ -18,197 +20,6 @@ namespace PeltaVel
 {
 public partial class ApiBase
 {
-public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
-        {
-            // postresult is an instance field; it is replaced on every call, and the same object
-            // is returned to the caller.
-            postresult = new CallResultModel();
-            try
-            {
-                // With no network interface up, no request is sent and ErrorCode 0 marks the
-                // result. isDone is false so callers can tell it from a server error.
-                if (!NetworkInterface.GetIsNetworkAvailable())
-                {
-                    postresult.resultModel = new ErrorResponseModel { ErrorCode = 0, Message = lng.errorNet, ErrorLink = lng.errorNet, Success = false };
-                    postresult.isDone = false;
-                    return this.postresult;
-                }
-            HttpClient client = this.GetClientHeaders();
-            // The relative URI is built from apiName; for example, "GetCommission" gives
-            // "v1/GetCommission/", with the trailing slash.
-            HttpResponseMessage response = await client.PostAsJsonAsync(string.Format("v1/{0}/", apiName), arg);
-            // 404 is treated like 403: both set ErrorCode 403 with the service-stopped message,
-            // and the body is not read. moveToNextApiIndex runs here and on both caught
-            // exceptions, but not on other error statuses.
-            if ((response.StatusCode == HttpStatusCode.Forbidden) || (response.StatusCode == HttpStatusCode.NotFound))
-            {
-                    ErrorResponseModel x1 = new ErrorResponseModel { ErrorCode = 403, Message = lng.msgServicestop };
-                    this.postresult.resultModel = x1;
-                    this.postresult.isDone = false;
-                    this.moveToNextApiIndex();
-            }
-            else if (response.IsSuccessStatusCode)
-            {
-                response.EnsureSuccessStatusCode();
-                // The body is parsed as T; a body that does not fit T throws an exception that
-                // none of the catches here handle, so it reaches the caller. The wrappers below
-                // catch it and return a fresh result with isDone false.
-                T reseption = response.Content.ReadAsAsync<T>().Result;
-                this.postresult.resultModel = reseption;
-                this.postresult.isDone = true;
-            }
-            else
-            {
-                // Any other non-success status is expected to carry an ErrorResponseModel body.
-                // Its ErrorCode is kept, so the caller sees the server's code rather than the HTTP
-                // status.
-                ErrorResponseModel resError = response.Content.ReadAsAsync<ErrorResponseModel>().Result;
-                    if (response.StatusCode == HttpStatusCode.Forbidden)
-                    {
-                        resError.Message = lng.msgServicestop;
-                    }
-                this.postresult.resultModel = resError;
-                this.postresult.isDone = false;
-            }
-        }
-            catch (TaskCanceledException ex)
-            {
-
-                this.moveToNextApiIndex();
-
-                postresult.resultModel = new ErrorResponseModel { ErrorCode = 408, Message = lng.connectedtime + "\n" + ex.Message, ErrorLink = lng.MassageError, Success = false };
-                postresult.isDone = false;
-
-            }
-            catch (HttpRequestException ex)
-            {
-
-                this.moveToNextApiIndex();
-
-                postresult.resultModel = new ErrorResponseModel { ErrorCode = 408, Message = lng.msgServicestop + "\n" + ex.Message, ErrorLink = lng.MassageError, Success = false };
-                postresult.isDone = false;
-
-            }
-            return this.postresult;
-        }
-/// <summary>
-/// This is the same request flow as PostAPI, but it also shows a message box for every failure and
-/// acts on certain server error codes. The caller still receives the result.
-/// </summary>
-public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
-        {
-            postresult = new CallResultModel();
-            try
-            {
-                if (!NetworkInterface.GetIsNetworkAvailable())
-                {
-                    MoodBase.DoMessageBox(lng.errorNet, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
-                    // Message is left empty here because the text has already been shown in the
-                    // message box above.
-                    postresult.resultModel = new ErrorResponseModel { ErrorCode = 0, Message = "", ErrorLink = lng.errorNet, Success = false };
-                    postresult.isDone = false;
-                    return this.postresult;
-                }
-                HttpClient client = this.GetClientHeaders();
-                HttpResponseMessage response = await client.PostAsJsonAsync(string.Format("v1/{0}/", apiName), arg);
-                if ((response.StatusCode == HttpStatusCode.Forbidden) || (response.StatusCode == HttpStatusCode.NotFound))
-                {
-                    ErrorResponseModel x1 = new ErrorResponseModel { ErrorCode = 403, Message = lng.msgServicestop };
-                    this.postresult.resultModel = x1;
-                    this.postresult.isDone = false;
-                    this.moveToNextApiIndex();
-                    MoodBase.DoMessageBox("  " + x1.Message + "  \n  " + lng.CodeError + " " + x1.ErrorCode, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
-                }
-                else if (response.IsSuccessStatusCode)
-                {
-                    response.EnsureSuccessStatusCode();
-                    T reseption = response.Content.ReadAsAsync<T>().Result;
-                    this.postresult.resultModel = reseption;
-                    this.postresult.isDone = true;
-                }
-
-                else
-                {
-                    ErrorResponseModel resError = response.Content.ReadAsAsync<ErrorResponseModel>().Result;
-                    if (response.StatusCode == HttpStatusCode.Forbidden)
-                    {
-                        resError.Message = lng.msgServicestop;
-                    }
-                    MoodBase.DoMessageBox("  " + resError.Message + "  \n  " + lng.CodeError + " " + resError.ErrorCode, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
-                    // These codes come from the server's error body. 13, 54, 66, 69, 134 and 135
-                    // unload the example and log the user out. 60 and 63 open the
-                    // activation/payment screen. 61 logs out and then opens that screen. 62, 64,
-                    // 65 and any other code only show the message above.
-                    switch (resError.ErrorCode)
-                    {
-                        case 13:
-                        case 54:
-                        case 66:
-                        case 69:
-                        case 134:
-                        case 135:
-                            frmHome.GetInstance().UnloadExample();
-                            MoodBase.LogOutUser();
-                            break;
-                        case 60:
-                        case 63:
-                            MoodBase.LoadScreen(usrActive.GetInstance, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove);
-                            break;
-                        case 61:
-                            // LogOutUser runs before LoadScreen, so the activation/payment screen
-                            // is loaded after the session has been ended.
-                            MoodBase.LogOutUser();
-                            MoodBase.LoadScreen(usrActive.GetInstance, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove);
-                            break;
-                        case 62:
-                        case 64:
-                        case 65:
-                        default:
-                            break;
-                    }
-                    this.postresult.resultModel = resError;
-                    this.postresult.isDone = false;
-                }
-            }
-            catch (TaskCanceledException ex)
-            {
-
-                this.moveToNextApiIndex();
-                MoodBase.DoMessageBox(lng.connectedtime, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
-                postresult.resultModel = new ErrorResponseModel { ErrorCode = 408, Message = lng.connectedtime + "\n" + ex.Message, ErrorLink = lng.MassageError, Success = false };
-                postresult.isDone = false;
-
-            }
-            catch (HttpRequestException ex)
-            {
-
-                this.moveToNextApiIndex();
-                MoodBase.DoMessageBox(lng.msgServicestop, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
-                postresult.resultModel = new ErrorResponseModel { ErrorCode = 408, Message = lng.connectedtime + "\n" + ex.Message, ErrorLink = lng.MassageError, Success = false };
-                postresult.isDone = false;
-
-            }
-            return this.postresult;
-        }
-        /// <summary>
-        /// prm is dynamic, so the PostAPI call is bound at run time.
-        /// </summary>
-        public async Task<CallResultModel> GetCommission(dynamic prm)
-        {
-            CallResultModel res = new CallResultModel();
-            try
-            {
-
-                res = await this.PostAPI<CommissionRespons>("GetCommission", prm);
-            }
-            catch (Exception ex)
-            {
-                res.isDone = false;
-            }
-            return res;
-
-
-        }
         /// <summary>
         /// Only isDone is returned, so the caller learns whether the call succeeded, not what the
         /// server sent back.
@@ -437,6 +248,600 @@ public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
         }
 
         #endregion
+
+        public async Task<CallResultModel> PostAPI<T>(string apiName, object arg)
+        {
+            try
+            {
+                HttpClient client = GetClientHeaders();
+
+
+
+                HttpResponseMessage response = await client.PostAsJsonAsync(apiName, arg);
+
+                if (response.IsSuccessStatusCode == true)
+                {
+                    T data = await response.Content.ReadAsAsync<T>();
+                    return new CallResultModel
+                    {
+                        isDone = true,
+                        resultModel = data
+                    };
+                }
+                else
+                {
+                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
+                    // The request name comes from the "RequestName_" entry. When that lookup
+                    // returns "EMPTY", the server-supplied Name is shown instead.
+                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                    return new CallResultModel
+                    {
+                        isDone = false,
+                    };
+                   
+                }
+
+            }
+            catch (TaskCanceledException tex)
+            {
+                MoodBase.DoMessageBox(tex.Message, PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return new CallResultModel { isDone = false };
+            }
+            catch (HttpRequestException hr)
+            {
+                MoodBase.DoMessageBox(hr.Message, PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                // Only PostAPI switches servers, and only after HttpRequestException. The failed
+                // request is not retried. The next GetClientHeaders call builds its base address
+                // from the newly saved index.
+                moveToNextApiIndex();
+                return new CallResultModel { isDone = false };
+            }
+        }
+
+        public async Task<CallResultModel> GetCommission(object prm)
+        {
+            ErrorResponseModel dataError = new ErrorResponseModel();
+            try
+            {
+                HttpClient client = GetClientHeaders();
+
+
+                var response = await client.PostAsJsonAsync("GetCommissinon", prm);
+
+
+                if (response.IsSuccessStatusCode == true)
+                {
+                    var responses = await response.Content.ReadAsAsync<ResponseDataModel>();
+                    PrmResponse data = OmqSecurity.CryptoHelper.DecryptObject<PrmResponse>(responses.Data);
+                    // The decrypted data is returned only if the follow-up confirmation also
+                    // succeeds. A failed confirmation returns isDone false, and the data is
+                    // discarded.
+                    bool backmodel = await DoConfirm(responses);
+                    if (backmodel)
+                        return new CallResultModel { isDone = true, resultModel = data };
+                    else
+                        return new CallResultModel { isDone = false };
+
+
+                }
+                else
+                {
+                    dataError = await response.Content.ReadAsAsync<ErrorResponseModel>();
+                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataError.Code) + " - " + (lng.getByCode("RequestName_" + dataError.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataError.RequestID) : dataError.Name), lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+
+                    return new CallResultModel { isDone = false };
+
+                }
+            }
+            catch (TaskCanceledException tex)
+            {
+                // Timeouts and connection failures both show the same timeout text, and this
+                // method does not switch servers.
+                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"), PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return new CallResultModel { isDone = false };
+            }
+            catch (HttpRequestException hr)
+            {
+                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"), PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return new CallResultModel { isDone = false };
+            }
+            finally
+            {
+                // This reset runs after DoConfirm has read PersonCode, so a code entered for this
+                // operation is not carried into the next one.
+                frmConfirmBox.PersonCode = "EMPTY";
+            }
+        }
+
+        public async Task<bool> RegisterUser(dynamic prm)
+        {
+            bool isSuccess = false;
+            try
+            {
+
+                // Any argument that is neither type falls through with isSuccess still false, and
+                // no request is made.
+                if (prm is RegistrationData)
+                {
+                    RegistrationData newData = (RegistrationData)prm;
+
+                    var encryptObject = CryptoHelper.EncryptObject(prm);
+
+                    KeyValuePair<string, string> dicReturnData = await WebService.RegistrationWebService.RegistrationSale(encryptObject);
+
+                    // A Key of "EMPTY" marks a failed call. Value then holds error JSON whose
+                    // field is lowercase "code", unlike the "Code" field read on a normal reply.
+                    if (dicReturnData.Key != "EMPTY")
+                    {
+                        JavaScriptSerializer ser = new JavaScriptSerializer();
+
+                        ser.RegisterConverters(new List<JavaScriptConverter> { new DynamicJsonConverter() });
+
+                        dynamic data = ser.Deserialize(dicReturnData.Key, typeof(object));
+                        dynamic json = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
+
+                        if (json.Message == "Error")
+                        {
+                            Language.lng.ChangeLocalLanguage(Properties.Settings.Default.lang);
+                            MoodBase.DoMessageBox(Language.lng.getByCode("H_" + json.Code), Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
+                            isSuccess = false;
+                            return isSuccess;
+
+                        }
+                        else
+                        {
+                            dynamic jsonData = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
+                            // Registration replies nest isNew and token under "data". The renewal
+                            // branch below reads IsRenewing and apiKey at the top level instead.
+                            LoadData.registerOutPut = new RegisterOutPut { isNew = jsonData.data.isNew };
+                            // The stored token comes with ActiveDevice set to false. That token is
+                            // then sent as the Token header on every later request.
+                            LoadData.getDataLogin = new LoginData { ActiveDevice = false, isSuccess = true, Token = jsonData.data.token };
+                            isSuccess = true;
+
+                        }
+
+
+                    }
+                    else
+                    {
+                        Language.lng.ChangeLocalLanguage(Properties.Settings.Default.lang);
+                        dynamic response = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
+                        MoodBase.DoMessageBox(Language.lng.getByCode("H_" + response.code), Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                        isSuccess = false;
+                        return isSuccess;
+                    }
+
+
+
+                }
+                else if (prm is RenewLicenseData)
+                {
+                    RenewLicenseData newData = (RenewLicenseData)prm;
+
+                    var encryptObject = CryptoHelper.EncryptObject(prm);
+                    KeyValuePair<string, string> dicReturnData = await WebService.RegistrationWebService.RenewLicense(encryptObject);
+
+                    if (dicReturnData.Key != "EMPTY")
+                    {
+                        JavaScriptSerializer ser = new JavaScriptSerializer();
+
+                        ser.RegisterConverters(new List<JavaScriptConverter> { new DynamicJsonConverter() });
+
+                        dynamic data = ser.Deserialize(dicReturnData.Key, typeof(object));
+                        dynamic json = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
+
+                        if (json.Message == "Error")
+                        {
+                            MoodBase.DoMessageBox(Language.lng.getByCode("H_" + json.Code), Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                            isSuccess = false;
+                            return isSuccess;
+
+                        }
+                        else
+                        {
+                            dynamic jsonData = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
+                            LoadData.registerOutPut = new RegisterOutPut { isNew = jsonData.IsRenewing };
+                            LoadData.getDataLogin = new LoginData { ActiveDevice = false, isSuccess = true, Token = jsonData.apiKey };
+                            isSuccess = true;
+                        }
+                    }
+                    else
+                    {
+                        dynamic response = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
+                        MoodBase.DoMessageBox(Language.lng.getByCode("H_" + response.code), Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                        isSuccess = false;
+                        return isSuccess;
+                    }
+
+
+                }
+            }
+            catch (TaskCanceledException tex)
+            {
+                return false;
+            }
+            catch (HttpRequestException hr)
+            {
+                return false;
+            }
+
+            return isSuccess;
+
+        }
+
+        public async Task<bool> ActiveDevice(dynamic prm)
+        {
+            bool isSuccess = false;
+            try
+            {
+                // A prm of any other type throws InvalidCastException. Neither catch block handles
+                // it, so the returned task faults.
+                DeviceOwner OwnerData = (DeviceOwner)prm;
+                var encryptObject = CryptoHelper.EncryptObject(prm);
+                var client = GetClientHeaders();
+                var kv = new KeyValuePair<string, string>("data", encryptObject);
+                // Json.NET writes a KeyValuePair as an object, so the body has the form
+                // {"Key":"data","Value":"<encrypted>"}, not {"data":...}.
+                var response = await client.PostAsJsonAsync("ActiveDevice", kv);
+
+                if (response.IsSuccessStatusCode == true)
+                {
+                    isSuccess = true;
+                }
+                else
+                {
+                    isSuccess = false;
+                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
+                    MoodBase.DoMessageBox(Language.lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                }
+            }
+            catch (TaskCanceledException tex)
+            {
+                return false;
+            }
+            catch (HttpRequestException hr)
+            {
+                return false;
+            }
+
+            return isSuccess;
+        }
+
+        public async Task<bool> LogInUser(dynamic prm)
+        {
+            bool isSuccess = false;
+            try
+            {
+                var encryptObject = CryptoHelper.EncryptObject(prm);
+                var client = GetClientHeaders();
+                var kv = new KeyValuePair<string, string>("data", encryptObject);
+                var response = await client.PostAsJsonAsync("RequestAccess", kv);
+                if (response.IsSuccessStatusCode == true)
+                {
+                    isSuccess = true;
+                    JObject jObject = await response.Content.ReadAsAsync<JObject>();
+                    var OpType = jObject.SelectToken("OpType").Value<int>();
+                    var dataJson = jObject.SelectToken("Data").ToString();
+                    LoginData dataModel = JsonConvert.DeserializeObject<LoginData>(dataJson);
+                    // OpType 11 from the server is the only thing that marks the login as a demo
+                    // version. MoneyOpration reads this flag later.
+                    dataModel.licenseInfo.IsDemoVersion = OpType == 11 ? true : false;
+                    LoadData.getDataLogin = dataModel;
+                    // None of these three follow-up loads is awaited. Login reports success before
+                    // prices, acceptors or banks arrive. BranchId is read from a decrypted copy of
+                    // the same Data text.
+                    ApiBase.GetInstance().GetCurrencyPrice(Convert.ToInt32(CryptoHelper.DecryptObject<LoginData>(dataJson).BranchId));
+                    ApiBase.GetInstance().GetAcceptors(Convert.ToInt32(CryptoHelper.DecryptObject<LoginData>(dataJson).BranchId));
+                    ApiBase.GetInstance().GetAllBank(Convert.ToInt32(CryptoHelper.DecryptObject<LoginData>(dataJson).BranchId));
+                }
+                else
+                {
+
+                    isSuccess = false;
+                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
+                    // Code 55 opens a dialog instead of a message box. LastBackupTime is passed
+                    // only when RequestID is 155; otherwise 0 is passed.
+                    if (dataErorr.Code == 55)
+                    {
+                        OpenErrorShowMessageForm(dataErorr.Code, dataErorr.Name, dataErorr.RequestID == 155 ? dataErorr.LastBackupTime : 0, dataErorr.RequestID);
+                    }
+                    else
+                        MoodBase.DoMessageBox(Language.lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                }
+            }
+            catch (TaskCanceledException tex)
+            {
+                return false;
+            }
+            catch (HttpRequestException hr)
+            {
+                return false;
+            }
+            return isSuccess;
+        }
+
+        /// <summary>
+        /// This async void method runs synchronously up to its first await. The modal dialog
+        /// therefore closes before LogInUser returns, and any backup restore finishes afterwards.
+        /// </summary>
+        private async void OpenErrorShowMessageForm(int code, string message, long lastbackuptime, int RequestId)
+        {
+            frmErrorShowMessage _frmErrorShowMessage = null;
+            if (code == 55)
+            {
+                _frmErrorShowMessage = new frmErrorShowMessage(LogType.UpdateVersion);
+            }
+            else
+                _frmErrorShowMessage = new frmErrorShowMessage(LogType.Error);
+
+            // RequestID 155 shows the localized code plus the server's text. Any other RequestID
+            // shows only the localized request name.
+            DialogResult frmResult = _frmErrorShowMessage.ShowDialog(RequestId == 155 ? lng.getByCode("H_" + code) + " - " + message : lng.getByCode("RequestName_" + RequestId));
+            // A restore is requested only when the user answers Yes and RequestID is 155. Every
+            // other combination just shows the message.
+            if (frmResult.Equals(DialogResult.Yes) && RequestId == 155)
+            {
+              var  data = new
+                {
+                    BranchID = Convert.ToInt32(PeltaVel.Properties.Settings.Default.CurrentBranch),
+                    RestoreType = 3,
+                    RestoreDatetime = lastbackuptime,
+                    DeviceIDInfo = PeltaVel.Classes.Machine.GetDetails.serial_number
+                };
+                var response = await ApiBase.GetInstance().PostAPISilent<object>("ReceiveSecondMonibackupdata", data);
+                if (response.isDone)
+                {
+                    if (response.resultModel != null)
+                    {
+                        CallResultModel restoreResult = DataHelper.DoRestore(response.resultModel, true, DateTime.MinValue);
+                    }
+
+
+                }
+                else
+                {
+                    MoodBase.DoMessageBox("", "", System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+
+                }
+            }
+
+        }
+
+        public async Task<bool> SendActivateCode(dynamic prm)
+        {
+            bool isSuccess = false;
+            try
+            {
+                var encryptObject = CryptoHelper.EncryptObject(prm);
+                var client = GetClientHeaders();
+                var kv = new KeyValuePair<string, string>("data", encryptObject);
+                var response = await client.PostAsJsonAsync("ConfirmChangeDevice", kv);
+
+                if (response.IsSuccessStatusCode == true)
+                {
+                    isSuccess = true;
+                }
+                else
+                {
+                    isSuccess = false;
+                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
+                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+
+                }
+            }
+            catch (TaskCanceledException tex)
+            {
+                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"), PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return false;
+            }
+            catch (HttpRequestException hr)
+            {
+                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"), PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return false;
+            }
+
+            return isSuccess;
+        }
+
+        public async Task<CallResultModel> MoneyOpration<T>(dynamic model, int opt)
+        {
+            CallResultModel callresult = new CallResultModel();
+
+            try
+            {
+
+                var encryptObject = CryptoHelper.EncryptObject(model);
+
+                if (LoadData.getDataLogin.licenseInfo.IsDemoVersion)
+                {
+                    opt = (int)OperationType.OpDemo;
+                }
+                var requestParam = new Dictionary<dynamic, dynamic>
+                 {
+                    { "Data",encryptObject},
+                    { "OpType",opt }
+                 };
+                callresult = await PostAPI<ResponseDataModel>((OperationType.toString((OperationType)opt)), requestParam);
+
+                if (callresult.isDone)
+                {
+                    // Demo operations only display the server message and skip confirmation. Other
+                    // operations count as done only when DoConfirm succeeds.
+                    if (LoadData.getDataLogin.licenseInfo.IsDemoVersion)
+                    {
+                        PeltaVel.MoodBase.DoMessageBox(callresult.resultModel.Message, PeltaVel.Language.lng.Info, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
+                    }
+                    else
+                    {
+                        if (!await DoConfirm(((ResponseDataModel)(callresult.resultModel))))
+                        {
+                            callresult.isDone = false;
+                        }
+
+                    }
+                }
+
+
+
+            }
+            catch (Exception ex)
+            {
+                Language.lng.ChangeLocalLanguage(Properties.Settings.Default.lang);
+                MoodBase.DoMessageBox(ex.Message, Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                callresult.isDone = false;
+                return callresult;
+            }
+            finally
+            {
+                frmConfirmBox.PersonCode = "EMPTY";
+            }
+
+            return callresult;
+        }
+
+        /// <summary>
+        /// forget password.
+        /// </summary>
+        public async Task<bool> ForgetPassword(dynamic prm)
+        {
+            bool isSuccess = false;
+            try
+            {
+                var encryptObject = CryptoHelper.EncryptObject(prm);
+                var kv = new KeyValuePair<string, string>("data", encryptObject);
+                var client = GetClientHeaders();
+                var response = await client.PostAsJsonAsync("ForgetPassword", kv);
+
+                if (response.IsSuccessStatusCode == true)
+                {
+                    isSuccess = true;
+                }
+                else
+                {
+                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
+                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                    isSuccess = false;
+                }
+
+            }
+            catch (TaskCanceledException tex)
+            {
+                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"),
+               PeltaVel.Language.lng.Warning,
+              MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return false;
+            }
+            catch (HttpRequestException hr)
+            {
+                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"),
+              PeltaVel.Language.lng.Warning,
+             MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return false;
+            }
+            return isSuccess;
+        }
+
+        public async System.Threading.Tasks.Task<CallResultModel> GetSingleAccountBalance<T>(dynamic model, int opt)
+        {
+            try
+            {
+                CallResultModel result = new CallResultModel();
+                result = await PostAPI<TransferQueryResponseModel>("GetSingleAccountBalance", model);
+                if (result.isDone)
+                {
+                    result.resultModel.screen = new CustomerDebitScreen(result.resultModel.meta, model.customer_id, model.pel_schema_id,
+                        model.cash_id, model.bank_id, model.reagent_person_id, model.group_id, model.customer_type, model.region_id,
+                        model.date_query
+                        );
+                    if (result.resultModel.abstract_items.Count > 0)
+                        foreach (var abstract_item in result.resultModel.abstract_items)
+                            result.resultModel.screen.AddAbstractItem(abstract_item);
+                    result.resultModel.screen.RegisterMainRow();
+                    bool flag = true;
+                    // Debt selection runs only for a positive opt and when the server returned
+                    // preselected values.
+                    if (opt > 0
+                        && result.resultModel.control_selectedValues.Count > 0
+                        )
+                    {
+                        CallResultModel resultMsg;
+                        // Repeats the selection until it succeeds, the selection window has been
+                        // disposed, or the user answers anything but Retry.
+                        while (flag)
+                        {
+                            IConstant selectScope = IConstant.Factory<ConstantInt, IConstant>.Create(SelectDebtBehavior.ConstantCode.selectDebtingState, opt);
+                            selectScope.session_id = "DebitController";
+                            resultMsg = null;
+                            SelectDebtBehavior.GetInstance().Selection(selectScope, 1, result.resultModel.control_selectedValues, out resultMsg);
+                            if (resultMsg.isDone)
+                                flag = false;
+                            else
+                            {
+                                // Once the selection window is disposed, retrying cannot succeed,
+                                // so the loop stops instead of asking again.
+                                if (SelectDebtBehavior.GetInstance().IsDisposed)
+                                    flag = false;
+
+                                if (flag)
+                                {
+                                    if (MoodBase.DoMessageBox(resultMsg.Message, Language.lng.Warning, MessageBoxButtons.RetryCancel, RadMessageIcon.Question) != DialogResult.Retry)
+                                        flag = false;
+                                }
+                            }
+                        }
+                    }
+                }
+                return result;
+            }
+            catch (Exception ex)
+            {
+                // Any exception, including one thrown while building the screen or during
+                // selection, comes back as isDone false with a null resultModel, so callers must
+                // check isDone before reading resultModel.
+                return new CallResultModel()
+                {
+                    isDone = false,
+                    resultModel = null
+                };
+            }
+        }
+
+    public async Task<bool> DoConfirm(dynamic prm) {bool isDone = false;
+      CallResultModel model = prm;
+      try {
+        if (model.isDone) {
+          dynamic resp=await model.resultModel ;
+          // Confirmation counts as done only when the reply's Data equals the encrypted form of
+          // "2"; any other reply leaves isDone false.
+          isDone = CryptoHelper.EncryptObject("2") == resp.Data;
+        }else{ MoodBase.DoMessageBox(model.resultModel, PeltaVel.Language.lng.Info, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);}  
+      } catch (Exception ex) {
+        MoodBase.DoMessageBox(ex.Message, PeltaVel.Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+      } finally {
+        // Reset on every path, including after an error, so the next confirmation starts from
+        // "EMPTY".
+        frmConfirmBox.PersonCode = "EMPTY";
+      }
+      return isDone;
+    }
+
+        /// <summary>
+        /// Asks the server to confirm an operation and returns the call's done flag as the result.
+        /// </summary>
+        public async Task<bool> ConfirmOperation(dynamic prm)
+        {
+            CallResultModel result = default(CallResultModel);
+            try
+            {
+                result = await PostAPI<ResponseModel>("ConfirmOperation", prm);
+            }
+            catch (Exception)
+            {
+                result.isDone = false;
+            }
+            return result.isDone;
+        }
     }
 
 }

@@ -15,6 +15,10 @@ using System.Xml.Serialization;
 using Newtonsoft.Json.Converters;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
+using System.Net.Http.Headers;
+using System.Net.NetworkInformation;
+using Messaging;
+using Telerik.WinControls;
 
 namespace PeltaVel
 {
@@ -131,7 +135,7 @@ namespace PeltaVel
                     // A non-success status still shows a message box. Only timeouts and connection
                     // failures are silent, and they do not switch servers.
                     ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    MoodBase.DoMessageBox(Language.lng.getByCode("H_" + dataErorr.Code), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                    MoodBase.DoMessageBox(Language.lng.getByCode("H_" + dataErorr.ErrorCode), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
                     return new CallResultModel
                     {
                         isDone = false,
@@ -150,108 +154,198 @@ namespace PeltaVel
             }
         }
 
-        public async Task<CallResultModel> PostAPI<T>(string apiName, object arg)
+public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
         {
+            // postresult is an instance field; it is replaced on every call, and the same object
+            // is returned to the caller.
+            postresult = new CallResultModel();
             try
             {
-                HttpClient client = GetClientHeaders();
-
-
-
-                HttpResponseMessage response = await client.PostAsJsonAsync(apiName, arg);
-
-                if (response.IsSuccessStatusCode == true)
+                // With no network interface up, no request is sent and ErrorCode 0 marks the
+                // result. isDone is false so callers can tell it from a server error.
+                if (!NetworkInterface.GetIsNetworkAvailable())
                 {
-                    T data = await response.Content.ReadAsAsync<T>();
-                    return new CallResultModel
-                    {
-                        isDone = true,
-                        resultModel = data
-                    };
+                    postresult.resultModel = new ErrorResponseModel { ErrorCode = 0, Message = lng.errorNet, ErrorLink = lng.errorNet, Success = false };
+                    postresult.isDone = false;
+                    return this.postresult;
                 }
-                else
-                {
-                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    // The request name comes from the "RequestName_" entry. When that lookup
-                    // returns "EMPTY", the server-supplied Name is shown instead.
-                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                    return new CallResultModel
+            HttpClient client = this.GetClientHeaders();
+            // The relative URI is built from apiName; for example, "GetCommission" gives
+            // "v1/GetCommission/", with the trailing slash.
+            HttpResponseMessage response = await client.PostAsJsonAsync(string.Format("v1/{0}/", apiName), arg);
+            // 404 is treated like 403: both set ErrorCode 403 with the service-stopped message,
+            // and the body is not read. moveToNextApiIndex runs here and on both caught
+            // exceptions, but not on other error statuses.
+            if ((response.StatusCode == HttpStatusCode.Forbidden) || (response.StatusCode == HttpStatusCode.NotFound))
+            {
+                    ErrorResponseModel x1 = new ErrorResponseModel { ErrorCode = 403, Message = lng.msgServicestop };
+                    this.postresult.resultModel = x1;
+                    this.postresult.isDone = false;
+                    this.moveToNextApiIndex();
+            }
+            else if (response.IsSuccessStatusCode)
+            {
+                response.EnsureSuccessStatusCode();
+                // The body is parsed as T; a body that does not fit T throws an exception that
+                // none of the catches here handle, so it reaches the caller. The wrappers below
+                // catch it and return a fresh result with isDone false.
+                T reseption = response.Content.ReadAsAsync<T>().Result;
+                this.postresult.resultModel = reseption;
+                this.postresult.isDone = true;
+            }
+            else
+            {
+                // Any other non-success status is expected to carry an ErrorResponseModel body.
+                // Its ErrorCode is kept, so the caller sees the server's code rather than the HTTP
+                // status.
+                ErrorResponseModel resError = response.Content.ReadAsAsync<ErrorResponseModel>().Result;
+                    if (response.StatusCode == HttpStatusCode.Forbidden)
                     {
-                        isDone = false,
-                    };
-                   
-                }
-
-            }
-            catch (TaskCanceledException tex)
-            {
-                MoodBase.DoMessageBox(tex.Message, PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                return new CallResultModel { isDone = false };
-            }
-            catch (HttpRequestException hr)
-            {
-                MoodBase.DoMessageBox(hr.Message, PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                // Only PostAPI switches servers, and only after HttpRequestException. The failed
-                // request is not retried. The next GetClientHeaders call builds its base address
-                // from the newly saved index.
-                moveToNextApiIndex();
-                return new CallResultModel { isDone = false };
+                        resError.Message = lng.msgServicestop;
+                    }
+                this.postresult.resultModel = resError;
+                this.postresult.isDone = false;
             }
         }
+            catch (TaskCanceledException ex)
+            {
 
-        public async Task<CallResultModel> GetCommission(object prm)
+                this.moveToNextApiIndex();
+
+                postresult.resultModel = new ErrorResponseModel { ErrorCode = 408, Message = lng.connectedtime + "\n" + ex.Message, ErrorLink = lng.MassageError, Success = false };
+                postresult.isDone = false;
+
+            }
+            catch (HttpRequestException ex)
+            {
+
+                this.moveToNextApiIndex();
+
+                postresult.resultModel = new ErrorResponseModel { ErrorCode = 408, Message = lng.msgServicestop + "\n" + ex.Message, ErrorLink = lng.MassageError, Success = false };
+                postresult.isDone = false;
+
+            }
+            return this.postresult;
+        }
+
+/// <summary>
+/// This is the same request flow as PostAPI, but it also shows a message box for every failure and
+/// acts on certain server error codes. The caller still receives the result.
+/// </summary>
+public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
         {
-            ErrorResponseModel dataError = new ErrorResponseModel();
+            postresult = new CallResultModel();
             try
             {
-                HttpClient client = GetClientHeaders();
-
-
-                var response = await client.PostAsJsonAsync("GetCommissinon", prm);
-
-
-                if (response.IsSuccessStatusCode == true)
+                if (!NetworkInterface.GetIsNetworkAvailable())
                 {
-                    var responses = await response.Content.ReadAsAsync<ResponseDataModel>();
-                    PrmResponse data = OmqSecurity.CryptoHelper.DecryptObject<PrmResponse>(responses.Data);
-                    // The decrypted data is returned only if the follow-up confirmation also
-                    // succeeds. A failed confirmation returns isDone false, and the data is
-                    // discarded.
-                    bool backmodel = await DoConfirm(responses);
-                    if (backmodel)
-                        return new CallResultModel { isDone = true, resultModel = data };
-                    else
-                        return new CallResultModel { isDone = false };
-
-
+                    MoodBase.DoMessageBox(lng.errorNet, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
+                    // Message is left empty here because the text has already been shown in the
+                    // message box above.
+                    postresult.resultModel = new ErrorResponseModel { ErrorCode = 0, Message = "", ErrorLink = lng.errorNet, Success = false };
+                    postresult.isDone = false;
+                    return this.postresult;
                 }
+                HttpClient client = this.GetClientHeaders();
+                HttpResponseMessage response = await client.PostAsJsonAsync(string.Format("v1/{0}/", apiName), arg);
+                if ((response.StatusCode == HttpStatusCode.Forbidden) || (response.StatusCode == HttpStatusCode.NotFound))
+                {
+                    ErrorResponseModel x1 = new ErrorResponseModel { ErrorCode = 403, Message = lng.msgServicestop };
+                    this.postresult.resultModel = x1;
+                    this.postresult.isDone = false;
+                    this.moveToNextApiIndex();
+                    MoodBase.DoMessageBox("  " + x1.Message + "  \n  " + lng.CodeError + " " + x1.ErrorCode, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
+                }
+                else if (response.IsSuccessStatusCode)
+                {
+                    response.EnsureSuccessStatusCode();
+                    T reseption = response.Content.ReadAsAsync<T>().Result;
+                    this.postresult.resultModel = reseption;
+                    this.postresult.isDone = true;
+                }
+
                 else
                 {
-                    dataError = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataError.Code) + " - " + (lng.getByCode("RequestName_" + dataError.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataError.RequestID) : dataError.Name), lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-
-                    return new CallResultModel { isDone = false };
-
+                    ErrorResponseModel resError = response.Content.ReadAsAsync<ErrorResponseModel>().Result;
+                    if (response.StatusCode == HttpStatusCode.Forbidden)
+                    {
+                        resError.Message = lng.msgServicestop;
+                    }
+                    MoodBase.DoMessageBox("  " + resError.Message + "  \n  " + lng.CodeError + " " + resError.ErrorCode, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
+                    // These codes come from the server's error body. 13, 54, 66, 69, 134 and 135
+                    // unload the example and log the user out. 60 and 63 open the
+                    // activation/payment screen. 61 logs out and then opens that screen. 62, 64,
+                    // 65 and any other code only show the message above.
+                    switch (resError.ErrorCode)
+                    {
+                        case 13:
+                        case 54:
+                        case 66:
+                        case 69:
+                        case 134:
+                        case 135:
+                            frmHome.GetInstance().UnloadExample();
+                            MoodBase.LogOutUser();
+                            break;
+                        case 60:
+                        case 63:
+                            MoodBase.LoadScreen(usrActive.GetInstance, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove);
+                            break;
+                        case 61:
+                            // LogOutUser runs before LoadScreen, so the activation/payment screen
+                            // is loaded after the session has been ended.
+                            MoodBase.LogOutUser();
+                            MoodBase.LoadScreen(usrActive.GetInstance, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove);
+                            break;
+                        case 62:
+                        case 64:
+                        case 65:
+                        default:
+                            break;
+                    }
+                    this.postresult.resultModel = resError;
+                    this.postresult.isDone = false;
                 }
             }
-            catch (TaskCanceledException tex)
+            catch (TaskCanceledException ex)
             {
-                // Timeouts and connection failures both show the same timeout text, and this
-                // method does not switch servers.
-                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"), PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                return new CallResultModel { isDone = false };
+
+                this.moveToNextApiIndex();
+                MoodBase.DoMessageBox(lng.connectedtime, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
+                postresult.resultModel = new ErrorResponseModel { ErrorCode = 408, Message = lng.connectedtime + "\n" + ex.Message, ErrorLink = lng.MassageError, Success = false };
+                postresult.isDone = false;
+
             }
-            catch (HttpRequestException hr)
+            catch (HttpRequestException ex)
             {
-                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"), PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                return new CallResultModel { isDone = false };
+
+                this.moveToNextApiIndex();
+                MoodBase.DoMessageBox(lng.msgServicestop, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
+                postresult.resultModel = new ErrorResponseModel { ErrorCode = 408, Message = lng.connectedtime + "\n" + ex.Message, ErrorLink = lng.MassageError, Success = false };
+                postresult.isDone = false;
+
             }
-            finally
+            return this.postresult;
+        }
+
+        /// <summary>
+        /// prm is dynamic, so the PostAPI call is bound at run time.
+        /// </summary>
+        public async Task<CallResultModel> GetCommission(dynamic prm)
+        {
+            CallResultModel res = new CallResultModel();
+            try
             {
-                // This reset runs after DoConfirm has read PersonCode, so a code entered for this
-                // operation is not carried into the next one.
-                frmConfirmBox.PersonCode = "EMPTY";
+
+                res = await this.PostAPIFC<CommissionRespons>("GetCommission", prm);
             }
+            catch (Exception ex)
+            {
+                res.isDone = false;
+            }
+            return res;
+
+
         }
 
 
@@ -262,293 +356,126 @@ namespace PeltaVel
 
         public async Task<bool> RegisterUser(dynamic prm)
         {
-            bool isSuccess = false;
+            // Created first so the catch can set isDone when PostAPI throws before assigning.
+            CallResultModel result = new CallResultModel();
+
             try
             {
+                result = await PostAPIFC<ResponseModel>("RegisterUser", prm);
 
-                // Any argument that is neither type falls through with isSuccess still false, and
-                // no request is made.
-                if (prm is RegistrationData)
+                if (result.isDone)
                 {
-                    RegistrationData newData = (RegistrationData)prm;
-
-                    var encryptObject = CryptoHelper.EncryptObject(prm);
-
-                    KeyValuePair<string, string> dicReturnData = await WebService.RegistrationWebService.RegistrationSale(encryptObject);
-
-                    // A Key of "EMPTY" marks a failed call. Value then holds error JSON whose
-                    // field is lowercase "code", unlike the "Code" field read on a normal reply.
-                    if (dicReturnData.Key != "EMPTY")
-                    {
-                        JavaScriptSerializer ser = new JavaScriptSerializer();
-
-                        ser.RegisterConverters(new List<JavaScriptConverter> { new DynamicJsonConverter() });
-
-                        dynamic data = ser.Deserialize(dicReturnData.Key, typeof(object));
-                        dynamic json = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
-
-                        if (json.Message == "Error")
-                        {
-                            Language.lng.ChangeLocalLanguage(Properties.Settings.Default.lang);
-                            MoodBase.DoMessageBox(Language.lng.getByCode("H_" + json.Code), Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
-                            isSuccess = false;
-                            return isSuccess;
-
-                        }
-                        else
-                        {
-                            dynamic jsonData = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
-                            // Registration replies nest isNew and token under "data". The renewal
-                            // branch below reads IsRenewing and apiKey at the top level instead.
-                            LoadData.registerOutPut = new RegisterOutPut { isNew = jsonData.data.isNew };
-                            // The stored token comes with ActiveDevice set to false. That token is
-                            // then sent as the Token header on every later request.
-                            LoadData.getDataLogin = new LoginData { ActiveDevice = false, isSuccess = true, Token = jsonData.data.token };
-                            isSuccess = true;
-
-                        }
-
-
-                    }
-                    else
-                    {
-                        Language.lng.ChangeLocalLanguage(Properties.Settings.Default.lang);
-                        dynamic response = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
-                        MoodBase.DoMessageBox(Language.lng.getByCode("H_" + response.code), Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                        isSuccess = false;
-                        return isSuccess;
-                    }
-
-
-
-                }
-                else if (prm is RenewLicenseData)
-                {
-                    RenewLicenseData newData = (RenewLicenseData)prm;
-
-                    var encryptObject = CryptoHelper.EncryptObject(prm);
-                    KeyValuePair<string, string> dicReturnData = await WebService.RegistrationWebService.RenewLicense(encryptObject);
-
-                    if (dicReturnData.Key != "EMPTY")
-                    {
-                        JavaScriptSerializer ser = new JavaScriptSerializer();
-
-                        ser.RegisterConverters(new List<JavaScriptConverter> { new DynamicJsonConverter() });
-
-                        dynamic data = ser.Deserialize(dicReturnData.Key, typeof(object));
-                        dynamic json = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
-
-                        if (json.Message == "Error")
-                        {
-                            MoodBase.DoMessageBox(Language.lng.getByCode("H_" + json.Code), Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                            isSuccess = false;
-                            return isSuccess;
-
-                        }
-                        else
-                        {
-                            dynamic jsonData = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
-                            LoadData.registerOutPut = new RegisterOutPut { isNew = jsonData.IsRenewing };
-                            LoadData.getDataLogin = new LoginData { ActiveDevice = false, isSuccess = true, Token = jsonData.apiKey };
-                            isSuccess = true;
-                        }
-                    }
-                    else
-                    {
-                        dynamic response = Newtonsoft.Json.JsonConvert.DeserializeObject(dicReturnData.Value);
-                        MoodBase.DoMessageBox(Language.lng.getByCode("H_" + response.code), Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                        isSuccess = false;
-                        return isSuccess;
-                    }
-
-
+                    MoodBase.DoMessageBox(result.resultModel.Message, lng.Info, MessageBoxButtons.OK, RadMessageIcon.Info);
                 }
             }
-            catch (TaskCanceledException tex)
+            catch (Exception Ex)
             {
-                return false;
+                // Every exception, even from the message box, becomes a false result.
+                result.isDone = false;
             }
-            catch (HttpRequestException hr)
-            {
-                return false;
-            }
-
-            return isSuccess;
-
-        }
-
-        public async Task<bool> ActiveDevice(dynamic prm)
-        {
-            bool isSuccess = false;
-            try
-            {
-                // A prm of any other type throws InvalidCastException. Neither catch block handles
-                // it, so the returned task faults.
-                DeviceOwner OwnerData = (DeviceOwner)prm;
-                var encryptObject = CryptoHelper.EncryptObject(prm);
-                var client = GetClientHeaders();
-                var kv = new KeyValuePair<string, string>("data", encryptObject);
-                // Json.NET writes a KeyValuePair as an object, so the body has the form
-                // {"Key":"data","Value":"<encrypted>"}, not {"data":...}.
-                var response = await client.PostAsJsonAsync("ActiveDevice", kv);
-
-                if (response.IsSuccessStatusCode == true)
-                {
-                    isSuccess = true;
-                }
-                else
-                {
-                    isSuccess = false;
-                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    MoodBase.DoMessageBox(Language.lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                }
-            }
-            catch (TaskCanceledException tex)
-            {
-                return false;
-            }
-            catch (HttpRequestException hr)
-            {
-                return false;
-            }
-
-            return isSuccess;
-        }
-
-        public async Task<bool> LogInUser(dynamic prm)
-        {
-            bool isSuccess = false;
-            try
-            {
-                var encryptObject = CryptoHelper.EncryptObject(prm);
-                var client = GetClientHeaders();
-                var kv = new KeyValuePair<string, string>("data", encryptObject);
-                var response = await client.PostAsJsonAsync("RequestAccess", kv);
-                if (response.IsSuccessStatusCode == true)
-                {
-                    isSuccess = true;
-                    JObject jObject = await response.Content.ReadAsAsync<JObject>();
-                    var OpType = jObject.SelectToken("OpType").Value<int>();
-                    var dataJson = jObject.SelectToken("Data").ToString();
-                    LoginData dataModel = JsonConvert.DeserializeObject<LoginData>(dataJson);
-                    // OpType 11 from the server is the only thing that marks the login as a demo
-                    // version. MoneyOpration reads this flag later.
-                    dataModel.licenseInfo.IsDemoVersion = OpType == 11 ? true : false;
-                    LoadData.getDataLogin = dataModel;
-                    // None of these three follow-up loads is awaited. Login reports success before
-                    // prices, acceptors or banks arrive. BranchId is read from a decrypted copy of
-                    // the same Data text.
-                    ApiBase.GetInstance().GetCurrencyPrice(Convert.ToInt32(CryptoHelper.DecryptObject<LoginData>(dataJson).BranchId));
-                    ApiBase.GetInstance().GetAcceptors(Convert.ToInt32(CryptoHelper.DecryptObject<LoginData>(dataJson).BranchId));
-                    ApiBase.GetInstance().GetAllBank(Convert.ToInt32(CryptoHelper.DecryptObject<LoginData>(dataJson).BranchId));
-                }
-                else
-                {
-
-                    isSuccess = false;
-                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    // Code 55 opens a dialog instead of a message box. LastBackupTime is passed
-                    // only when RequestID is 155; otherwise 0 is passed.
-                    if (dataErorr.Code == 55)
-                    {
-                        OpenErrorShowMessageForm(dataErorr.Code, dataErorr.Name, dataErorr.RequestID == 155 ? dataErorr.LastBackupTime : 0, dataErorr.RequestID);
-                    }
-                    else
-                        MoodBase.DoMessageBox(Language.lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                }
-            }
-            catch (TaskCanceledException tex)
-            {
-                return false;
-            }
-            catch (HttpRequestException hr)
-            {
-                return false;
-            }
-            return isSuccess;
+            return result.isDone;
         }
 
         /// <summary>
-        /// This async void method runs synchronously up to its first await. The modal dialog
-        /// therefore closes before LogInUser returns, and any backup restore finishes afterwards.
+        /// Activate device and get token Access to system
         /// </summary>
-        private async void OpenErrorShowMessageForm(int code, string message, long lastbackuptime, int RequestId)
+        /// <param name="prm">ActivateResponse</param>
+        public async Task<bool> ActivateDevice(dynamic prm)
         {
-            frmErrorShowMessage _frmErrorShowMessage = null;
-            if (code == 55)
-            {
-                _frmErrorShowMessage = new frmErrorShowMessage(LogType.UpdateVersion);
-            }
-            else
-                _frmErrorShowMessage = new frmErrorShowMessage(LogType.Error);
+            CallResultModel loginResultModel = default(CallResultModel);
 
-            // RequestID 155 shows the localized code plus the server's text. Any other RequestID
-            // shows only the localized request name.
-            DialogResult frmResult = _frmErrorShowMessage.ShowDialog(RequestId == 155 ? lng.getByCode("H_" + code) + " - " + message : lng.getByCode("RequestName_" + RequestId));
-            // A restore is requested only when the user answers Yes and RequestID is 155. Every
-            // other combination just shows the message.
-            if (frmResult.Equals(DialogResult.Yes) && RequestId == 155)
-            {
-              var  data = new
-                {
-                    BranchID = Convert.ToInt32(PeltaVel.Properties.Settings.Default.CurrentBranch),
-                    RestoreType = 3,
-                    RestoreDatetime = lastbackuptime,
-                    DeviceIDInfo = PeltaVel.Classes.Machine.GetDetails.serial_number
-                };
-                var response = await ApiBase.GetInstance().PostAPISilent<object>("ReceiveSecondMonibackupdata", data);
-                if (response.isDone)
-                {
-                    if (response.resultModel != null)
-                    {
-                        CallResultModel restoreResult = DataHelper.DoRestore(response.resultModel, true, DateTime.MinValue);
-                    }
-
-
-                }
-                else
-                {
-                    MoodBase.DoMessageBox("", "", System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-
-                }
-            }
-
-        }
-
-        public async Task<bool> SendActivateCode(dynamic prm)
-        {
-            bool isSuccess = false;
             try
             {
-                var encryptObject = CryptoHelper.EncryptObject(prm);
-                var client = GetClientHeaders();
-                var kv = new KeyValuePair<string, string>("data", encryptObject);
-                var response = await client.PostAsJsonAsync("ConfirmChangeDevice", kv);
+                loginResultModel = await PostAPIFC<ActivateResponse>("ActivateDevice", prm);
 
-                if (response.IsSuccessStatusCode == true)
+                // A completed call with isDone false shows nothing here and returns false.
+                if (loginResultModel.isDone)
                 {
-                    isSuccess = true;
+                    MoodBase.DoMessageBox(loginResultModel.resultModel.Message, lng.Info,
+                        MessageBoxButtons.OK, RadMessageIcon.Info);
+
+                    OmqSecurity.Keys.SavePrivateKey(loginResultModel.resultModel.Data.PrivateKey.ToString());
+                    LoadData.getDataLogin = loginResultModel.resultModel.Data;
+
+                    // An empty or missing mobile number leaves the stored setting and the
+                    // real-time session unchanged.
+                    if (!string.IsNullOrEmpty(LoadData.getDataLogin.Mobile))
+                    {
+                        Properties.Settings.Default.UserMobile = LoadData.getDataLogin.Mobile;
+                        // Without Save the number is lost when the application exits.
+                        Properties.Settings.Default.Save();
+                        Realtime.Instance.Login(LoadData.getDataLogin.Mobile, "TorvedexJawal");
+                    }
+                }
+            }
+            catch (Exception ar)
+            {
+                // Every failure is shown to the user here and turned into a false result, so the
+                // exception never reaches callers.
+                MoodBase.DoMessageBox(ar.Message, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
+                loginResultModel.isDone = false;
+            }
+
+            return loginResultModel.isDone;
+        }
+
+        public async Task<bool> LogIn(dynamic prm)
+        {
+            CallResultModel callApi = default(CallResultModel);
+            try
+            {
+                callApi = await PostAPIFC<LoginResponseModel>("LogIn", prm);
+                if (callApi.isDone == true)
+                {
+                    LoadData.getDataLogin = callApi.resultModel.Data;
+                    // The key is saved only when no local key file exists yet, so a later sign-in
+                    // never overwrites a stored key.
+                    var FlUserkey = new FileInfo(MoodBase.GetLocalPath("MyKey.xml"));
+                    if (!FlUserkey.Exists && !string.IsNullOrEmpty(callApi.resultModel.Data.PrivateKey))
+                    {
+                        OmqSecurity.Keys.SavePrivateKey(callApi.resultModel.Data.PrivateKey.ToString());
+                    }
+                    // Without a mobile number, settings stay unchanged and no real-time sign-in
+                    // happens.
+                    if (!string.IsNullOrEmpty(LoadData.getDataLogin.Mobile))
+                    {
+                        PeltaVel.Properties.Settings.Default.UserMobile = LoadData.getDataLogin.Mobile;
+                        PeltaVel.Properties.Settings.Default.Save();
+                        Realtime.Instance.Login(LoadData.getDataLogin.Mobile, "TorvedexJawal");
+                    }
                 }
                 else
                 {
-                    isSuccess = false;
-                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-
+                    // Clearing the session on failure keeps an earlier sign-in's data from
+                    // remaining.
+                    LoadData.getDataLogin = null;
                 }
             }
-            catch (TaskCanceledException tex)
+            catch (Exception e)
             {
-                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"), PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                return false;
+                MoodBase.DoMessageBox(e.Message, Language.lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
+                callApi.isDone = false;
             }
-            catch (HttpRequestException hr)
-            {
-                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"), PeltaVel.Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                return false;
-            }
+            return callApi.isDone;
+        }
 
-            return isSuccess;
+
+        public async System.Threading.Tasks.Task<bool> ResendActivateCode(dynamic prm)
+        {
+            CallResultModel result = new CallResultModel();
+            try
+            {
+                result = await PostAPIFC<ResponseModel>("ReSendActivateCode", prm);
+                if (result.isDone)
+                    MoodBase.DoMessageBox(result.resultModel.Message, Language.lng.Info, MessageBoxButtons.OK, RadMessageIcon.Info);
+            }
+            catch (Exception)
+            {
+                // If the post throws, result is still the fresh instance; isDone is forced false
+                // so the caller gets false.
+                result.isDone = false;
+            }
+            return result.isDone;
         }
 
 
@@ -558,15 +485,15 @@ namespace PeltaVel
             try
             {
                 string encryptObject = CryptoHelper.EncryptObject(model);
-                // The body has the form {"data":"<encrypted>","OpType":n}. The endpoint is always
+                // The body has the form {"Data":"<encrypted>","OpType":n}. The endpoint is always
                 // EditProfile, whatever opType is.
                 var requestParam = new Dictionary<dynamic, dynamic>
                 {
-                    { "data",encryptObject},
+                    { "Data",encryptObject},
                     { "OpType",opType }
                 };
 
-                callresult = await PostAPI<ResponseDataModel>("EditProfile", requestParam);
+                callresult = await PostAPIFC<ResponseDataModel>("EditProfile", requestParam);
                 if (callresult.isDone)
                 {
                     PeltaVel.MoodBase.DoMessageBox(callresult.resultModel.Message, PeltaVel.Language.lng.Info, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
@@ -614,61 +541,69 @@ namespace PeltaVel
         }
 
 
-        public async Task<CallResultModel> MoneyOpration<T>(dynamic model, int opt)
-        {
-            CallResultModel callresult = new CallResultModel();
-
-            try
-            {
-
-                var encryptObject = CryptoHelper.EncryptObject(model);
-
-                if (LoadData.getDataLogin.licenseInfo.IsDemoVersion)
+		public async Task <CallResultModel> SetData<T>(dynamic model , int opt) {
+      CallResultModel resultModel = new CallResultModel(); 
+      try {
+      try {
+        string senddata = CryptoHelper.EncryptObject(model);
+        TransferQueryResponseModel Tmodel;
+					Dictionary<object, object> value = new Dictionary<object, object> {
+						 {"Data",senddata}
+            ,{"OpType",opt}
+					};
+					resultModel= await PostAPIFC<ResponseDataModel>("MoneyOperation",value);
+        if (resultModel.isDone) {
+            switch (opt) {
+              // مدیریت تراکنشهای بین شعبه ای
+              //Fetch Transfer data by code
+              case 25:
+                Tmodel = CryptoHelper.DecryptObject<TransferQueryResponseModel>(resultModel.resultModel.Data);
+                // The decrypted transfer goes to LoadData; resultModel still holds the encrypted
+                // reply.
+                LoadData.getDataTransfer = Tmodel;
+                break;
+              case 29://Create Pay
+                MoodBase.DoMessageBox(resultModel.resultModel.Message, PeltaVel.Language.lng.Info, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
+                break;
+              // مدیریت درخواست وام
+              case 23:
+              case 24:
+              case 32:
+              case 33:
+              case 34:
+                //Fetch Loan Request data by code
+                resultModel.resultModel = CryptoHelper.DecryptObject<T>(resultModel.resultModel.Data);
+                break;
+              default:
+                // Any other operation needs user approval. Cancel marks the call failed even
+                // though the server succeeded.
+                System.Windows.Forms.DialogResult res = MoodBase.DoMessageBox(resultModel.resultModel.Message, PeltaVel.Language.lng.headerQuestion, System.Windows.Forms.MessageBoxButtons.OKCancel, Telerik.WinControls.RadMessageIcon.Question);
+                if (res == System.Windows.Forms.DialogResult.OK)
                 {
-                    opt = (int)OperationType.OpDemo;
+                  bool status = await DoConfirm(resultModel.resultModel) ;
+                  resultModel.isDone = status;
                 }
-                var requestParam = new Dictionary<dynamic, dynamic>
-                 {
-                    { "Data",encryptObject},
-                    { "OpType",opt }
-                 };
-                callresult = await PostAPI<ResponseDataModel>((OperationType.toString((OperationType)opt)), requestParam);
-
-                if (callresult.isDone)
+                else
                 {
-                    // Demo operations only display the server message and skip confirmation. Other
-                    // operations count as done only when DoConfirm succeeds.
-                    if (LoadData.getDataLogin.licenseInfo.IsDemoVersion)
-                    {
-                        PeltaVel.MoodBase.DoMessageBox(callresult.resultModel.Message, PeltaVel.Language.lng.Info, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
-                    }
-                    else
-                    {
-                        if (!await DoConfirm(((ResponseDataModel)(callresult.resultModel))))
-                        {
-                            callresult.isDone = false;
-                        }
-
-                    }
+                  resultModel.isDone = false;
                 }
-
-
-
+                break;
             }
-            catch (Exception ex)
-            {
-                Language.lng.ChangeLocalLanguage(Properties.Settings.Default.lang);
-                MoodBase.DoMessageBox(ex.Message, Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                callresult.isDone = false;
-                return callresult;
-            }
-            finally
-            {
-                frmConfirmBox.PersonCode = "EMPTY";
-            }
-
-            return callresult;
+            Tmodel = null;
         }
+        senddata = null;
+
+        value = null;
+        } catch (Exception ex) {
+          // Errors are shown to the user and returned as isDone false rather than thrown.
+          MoodBase.DoMessageBox(ex.Message, PeltaVel.Language.lng.Error, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+          resultModel.isDone = false;
+        }
+      } finally {
+        frmConfirmBox.PersonCode = "EMPTY";
+      }
+      return resultModel;
+		}
 
 
 
@@ -707,7 +642,7 @@ namespace PeltaVel
                 else
                 {
                     ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.ErrorCode) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
 
                 }
             }
@@ -749,7 +684,7 @@ namespace PeltaVel
                 {
                     Language.lng.ChangeLocalLanguage(Properties.Settings.Default.lang);
                     ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.ErrorCode) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
 
                 }
             }
@@ -769,46 +704,46 @@ namespace PeltaVel
             return isSuccess;
         }
 
-        /// <summary>
-        /// forget password.
-        /// </summary>
-        public async Task<bool> ForgetPassword(dynamic prm)
+        public async Task<bool> SendHelperMessage(dynamic prm)
         {
-            bool isSuccess = false;
+            CallResultModel result = default(CallResultModel);
             try
             {
-                var encryptObject = CryptoHelper.EncryptObject(prm);
-                var kv = new KeyValuePair<string, string>("data", encryptObject);
-                var client = GetClientHeaders();
-                var response = await client.PostAsJsonAsync("ForgetPassword", kv);
-
-                if (response.IsSuccessStatusCode == true)
+                result = await PostAPIFC<ResponseModel>("SendHelperMessage", prm);
+                // The server's reply is shown only when the call reports done, so a failed call
+                // shows the user nothing.
+                if (result.isDone)
                 {
-                    isSuccess = true;
+                    MoodBase.DoMessageBox(result.resultModel.Message, lng.Info, MessageBoxButtons.OK, RadMessageIcon.Info);
                 }
-                else
-                {
-                    ErrorResponseModel dataErorr = await response.Content.ReadAsAsync<ErrorResponseModel>();
-                    MoodBase.DoMessageBox(lng.getByCode("H_" + dataErorr.Code) + " - " + (lng.getByCode("RequestName_" + dataErorr.RequestID) != "EMPTY" ? lng.getByCode("RequestName_" + dataErorr.RequestID) : dataErorr.Name), lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                    isSuccess = false;
-                }
-
             }
-            catch (TaskCanceledException tex)
+            catch (Exception)
             {
-                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"),
-               PeltaVel.Language.lng.Warning,
-              MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                result.isDone = false;
+            }
+            return result.isDone;
+        }
+
+        public async System.Threading.Tasks.Task<bool> ForgetPassword(dynamic prm)
+        {
+            CallResultModel result = default(CallResultModel);
+            try
+            {
+                result = await PostAPIFC<ResponseModel>("ForgetPassword", prm);
+
+                if (result.isDone == true)
+                {
+                    PeltaVel.MoodBase.DoMessageBox(result.resultModel.Message, PeltaVel.Language.lng.Info, MessageBoxButtons.OK, RadMessageIcon.Info);
+                }
+            }
+            catch (Exception)
+            {
+                // Any exception, including a null result or a failed message box, reports failure.
                 return false;
             }
-            catch (HttpRequestException hr)
-            {
-                MoodBase.DoMessageBox(lng.getByCode("E_OTimeout"),
-              PeltaVel.Language.lng.Warning,
-             MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
-                return false;
-            }
-            return isSuccess;
+
+            // Only reached once isDone was read without throwing, so result is not null.
+            return result.isDone;
         }
 
         public void UpdateData(string path, dynamic listdata, Type type)
@@ -857,7 +792,7 @@ namespace PeltaVel
                 {
                     PeltaVel.Classes.DirectoryRequest request = new PeltaVel.Classes.DirectoryRequest();
                     request.BranchID = BranchID;
-                    CallResultModel callresult = await this.PostAPI<PeltaVel.Classes.CurrencyPrices>
+                    CallResultModel callresult = await this.PostAPIFC<PeltaVel.Classes.CurrencyPrices>
                     ("getCurrencyPrice", request);
                     object objXml = new object();
                     // The CurrencyPrices field is turned back into JSON text and parsed again as a

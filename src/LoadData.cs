@@ -270,7 +270,7 @@ namespace PeltaVel
         }
         public enum ScreenLoadWith
         {
-            Hide,
+            DoNothings,
             Remove,
             RemoveWithClose
         }

@@ -335,7 +335,7 @@ namespace PeltaVel
     /// Set TextBox by tag
     /// </summary>
     /// <param name="listControls"></param>
-    public static void SetTypeText(Control[] listControls)
+    public static void SetTypeText(params Control[] listControls)
     {
       foreach (Control theControl in listControls)
       {

@@ -5,7 +5,7 @@ namespace PeltaVel.Classes
     /// </summary>
     public struct CallResultModel
     {
-        public object resultModel { get; set; }
+        public dynamic resultModel { get; set; }
         public bool isDone { get; set; }
     }
 }

@@ -7,10 +7,10 @@ namespace PeltaVel.Models.MyModels
         public ModelNameAndID(string Name, string id)
         {
             this.Name = Name;
-            Id = id;
+            ID = id;
         }
         public string Name { get; set; }
-        public string Id { get; set; }
+        public string ID { get; set; }
     }
     public class ModelParamReportNordelix : ReportNordelixRequest
     {
