@@ -85,7 +85,7 @@ namespace PeltaVel
             HttpClient client = new HttpClient();
 
             if (client.BaseAddress == null)
-                client.BaseAddress = new Uri("https://" + getCurrentApiIP() + "/TorvedexJawal/");
+                client.BaseAddress = new Uri(string.Format(Properties.Settings.Default.ApiAddress, getCurrentApiIP()));
 
             // When this 50-second limit runs out, the await throws TaskCanceledException, which
             // each caller catches as a timeout.

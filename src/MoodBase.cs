@@ -79,7 +79,7 @@ namespace PeltaVel
 
       try
       {
-        WebRequest request = WebRequest.Create(@"https://updates.example/Apps/GetTxtVersion");
+        WebRequest request = WebRequest.Create(Properties.Settings.Default.VersionAddress);
         request.Timeout = 8;
         using (HttpWebResponse response = (HttpWebResponse)await request.GetResponseAsync())
         {
