@@ -1,0 +1,187 @@
+// Stand-in for Telerik Reporting's ReportProcessor and RenderingResult (Telerik.Reporting.Processing): a plain PDF renderer written with PDFsharp.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using PdfSharp;
+using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
+using Telerik.Reporting.Drawing;
+
+namespace Telerik.Reporting.Processing
+{
+    public class RenderingResult
+    {
+        public byte[] DocumentBytes { get; internal set; }
+    }
+
+    public class ReportProcessor
+    {
+        /// <summary>
+        /// Renders the report as a PDF ("PDF" is the only format): each section is laid out at its
+        /// items' positions, the detail section once per data row; text values have their
+        /// "Parameters.X.Value" and "Fields.X" expressions filled in. Images are not drawn.
+        /// </summary>
+        public RenderingResult RenderReport(string format, ReportSource reportSource, Hashtable deviceInfo)
+        {
+            if (format != "PDF")
+                throw new NotSupportedException("Only PDF rendering is available: " + format);
+            var report = (Report)((InstanceReportSource)reportSource).ReportDocument;
+            return new RenderingResult { DocumentBytes = new PdfRenderer(report).Render() };
+        }
+    }
+
+    internal class PdfRenderer
+    {
+        private readonly Report report;
+        private readonly PdfDocument document = new PdfDocument();
+        private XGraphics graphics;
+        private double top, left, marginTop, bottom;
+
+        static PdfRenderer()
+        {
+            if (GlobalFontSettings.FontResolver == null)
+                GlobalFontSettings.FontResolver = new FileFontResolver();
+        }
+
+        public PdfRenderer(Report report) { this.report = report; }
+
+        public byte[] Render()
+        {
+            var margins = report.PageSettings.Margins ?? new MarginsU(Unit.Cm(2.54), Unit.Cm(2.54), Unit.Cm(2.54), Unit.Cm(2.54));
+            left = margins.Left.Points;
+            marginTop = margins.Top.Points;
+            NewPage();
+            bottom = graphics.PageSize.Height - margins.Bottom.Points;
+
+            foreach (var section in report.Items.OfType<ReportSectionBase>())
+            {
+                var rows = section is DetailSection ? Rows() : null;
+                foreach (var row in rows ?? new object[] { null })
+                    DrawSection(section, row);
+            }
+            graphics.Dispose();
+            using (var stream = new MemoryStream())
+            {
+                document.Save(stream, false);
+                return stream.ToArray();
+            }
+        }
+
+        private void NewPage()
+        {
+            graphics?.Dispose();
+            var page = document.AddPage();
+            page.Size = PageSize.A4;
+            if (report.PageSettings.Landscape)
+                page.Orientation = PageOrientation.Landscape;
+            graphics = XGraphics.FromPdfPage(page);
+            top = marginTop;
+        }
+
+        /// <summary>The rows of the report's data source, or null when it has none.</summary>
+        private IEnumerable Rows()
+        {
+            var source = report.DataSource is ObjectDataSource objectSource ? objectSource.DataSource : report.DataSource;
+            return source is IEnumerable rows && !(source is string) ? rows : null;
+        }
+
+        private void DrawSection(ReportSectionBase section, object row)
+        {
+            double height = section.Height.Points;
+            if (top + height > bottom && top > marginTop)
+                NewPage();
+            foreach (var item in section.Items.OfType<ReportItem>())
+            {
+                var rect = new XRect(left + item.Location.X.Points, top + item.Location.Y.Points,
+                                     item.Size.Width.Points, item.Size.Height.Points);
+                if (item is Shape)
+                {
+                    graphics.DrawLine(XPens.Black, rect.Left, rect.Top + rect.Height / 2, rect.Right, rect.Top + rect.Height / 2);
+                    continue;
+                }
+                string text;
+                if (item is TextItemBase textItem)
+                    text = Evaluate(textItem.Value, row, textItem.Culture);
+                else if (item is HtmlTextBox htmlItem)
+                    text = WebUtility.HtmlDecode(Regex.Replace(Evaluate(htmlItem.Value, row, htmlItem.Culture), "<[^>]*>", " "));
+                else
+                    continue;
+                text = Regex.Replace(text, @"\s+", " ").Trim();
+                if (text.Length > 0)
+                    DrawText(text, item.Style, rect);
+            }
+            top += height;
+        }
+
+        private void DrawText(string text, Style style, XRect rect)
+        {
+            double size = style.Font.Size.Points > 0 ? style.Font.Size.Points : 10;
+            var font = new XFont(style.Font.Name ?? "Arial", size, style.Font.Bold ? XFontStyleEx.Bold : XFontStyleEx.Regular);
+            var brush = style.Color.IsEmpty ? XBrushes.Black : new XSolidBrush(XColor.FromArgb(style.Color.ToArgb()));
+            var format = new XStringFormat
+            {
+                Alignment = style.TextAlign == HorizontalAlign.Right ? XStringAlignment.Far
+                          : style.TextAlign == HorizontalAlign.Center ? XStringAlignment.Center : XStringAlignment.Near,
+                LineAlignment = XLineAlignment.Center,
+            };
+            graphics.DrawString(text, font, brush, rect, format);
+        }
+
+        /// <summary>
+        /// "= Parameters.X.Value" or "= Fields.X" gives that value; other text is kept, with any
+        /// "{Parameters.X.Value}" / "{Fields.X}" in it replaced by the value.
+        /// </summary>
+        private string Evaluate(string value, object row, CultureInfo culture)
+        {
+            if (string.IsNullOrEmpty(value))
+                return "";
+            if (value.StartsWith("="))
+                return Term(value.Substring(1).Trim(), row, culture);
+            return Regex.Replace(value, @"\{([^{}]*)\}", m => Term(m.Groups[1].Value.Trim(), row, culture));
+        }
+
+        private string Term(string term, object row, CultureInfo culture)
+        {
+            object result = term;
+            var parameter = Regex.Match(term, @"^Parameters\.(\w+)\.Value$");
+            var field = Regex.Match(term, @"^Fields\.(\w+)$");
+            if (parameter.Success)
+                result = report.ReportParameters[parameter.Groups[1].Value]?.Value;
+            else if (field.Success)
+                result = row == null ? null : TypeDescriptor.GetProperties(row).Find(field.Groups[1].Value, true)?.GetValue(row);
+            return Convert.ToString(result, culture ?? CultureInfo.CurrentCulture) ?? "";
+        }
+    }
+
+    /// <summary>Gives PDFsharp a TrueType file for every family: DejaVu Sans on Linux, Arial on Windows.</summary>
+    internal class FileFontResolver : IFontResolver
+    {
+        private static readonly string[] Regular =
+        {
+            "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf",
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Windows), "Fonts", "arial.ttf"),
+        };
+        private static readonly string[] Bold =
+        {
+            "/usr/share/fonts/truetype/dejavu/DejaVuSans-Bold.ttf",
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Windows), "Fonts", "arialbd.ttf"),
+        };
+
+        public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic)
+            => new FontResolverInfo(bold ? "bold" : "regular");
+
+        public byte[] GetFont(string faceName)
+        {
+            var candidates = faceName == "bold" ? Bold : Regular;
+            var path = candidates.FirstOrDefault(File.Exists)
+                ?? throw new FileNotFoundException("No font file for the PDF renderer (install fonts-dejavu-core): " + candidates[0]);
+            return File.ReadAllBytes(path);
+        }
+    }
+}
