@@ -1,0 +1,99 @@
+using Telerik.Reporting;
+using Telerik.Reporting.Drawing;
+
+namespace PeltaVel.Views.Reports
+{
+    /// <summary>
+    /// Account statement, English: a header with the customer, account and period and the column
+    /// captions (all report parameters), then one detail line per OperationElement of
+    /// accountDataset.DataSource.
+    /// </summary>
+    public class AccountReportEn : Telerik.Reporting.Report
+    {
+        public AccountReportEn()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.accountDataset = new Telerik.Reporting.ObjectDataSource();
+            this.reportHeader = new Telerik.Reporting.ReportHeaderSection();
+            this.detail = new Telerik.Reporting.DetailSection();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // accountDataset
+            // 
+            this.accountDataset.Name = "accountDataset";
+            // 
+            // reportHeader
+            // 
+            this.reportHeader.Height = Unit.Cm(3.6D);
+            this.reportHeader.Name = "reportHeader";
+            this.reportHeader.Items.AddRange(new ReportItemBase[] {
+                Cell("txt_title", "Account Statement", 0D, 0D, 15.92D, 0.9D, HorizontalAlign.Center, 14D),
+                Cell("txt_customer", "Customer: {Parameters.CustomrName.Value}", 0D, 1D, 7.96D, 0.6D, HorizontalAlign.Left, 9D),
+                Cell("txt_current_date", "Printed on: {Parameters.CurrentDate.Value}", 7.96D, 1D, 7.96D, 0.6D, HorizontalAlign.Right, 9D),
+                Cell("txt_account", "Account: {Parameters.AccountName.Value} ({Parameters.AccountNumber.Value})", 0D, 1.6D, 10D, 0.6D, HorizontalAlign.Left, 9D),
+                Cell("txt_currency", "Currency: {Parameters.Currency.Value}", 10D, 1.6D, 5.92D, 0.6D, HorizontalAlign.Right, 9D),
+                Cell("txt_period", "From {Parameters.FromDate.Value} to {Parameters.ToDate.Value}", 0D, 2.2D, 15.92D, 0.6D, HorizontalAlign.Left, 9D),
+                Cell("lbl_date", "= Parameters.Date.Value", 0D, 2.9D, 2D, 0.6D, HorizontalAlign.Left, 8D),
+                Cell("lbl_due_date", "= Parameters.DueDate.Value", 2D, 2.9D, 2D, 0.6D, HorizontalAlign.Left, 8D),
+                Cell("lbl_reference", "= Parameters.Reference.Value", 4D, 2.9D, 2.2D, 0.6D, HorizontalAlign.Left, 8D),
+                Cell("lbl_debit", "= Parameters.Debit.Value", 6.2D, 2.9D, 1.9D, 0.6D, HorizontalAlign.Right, 8D),
+                Cell("lbl_credit", "= Parameters.Credit.Value", 8.1D, 2.9D, 1.9D, 0.6D, HorizontalAlign.Right, 8D),
+                Cell("lbl_balance", "= Parameters.Balance.Value", 10D, 2.9D, 2D, 0.6D, HorizontalAlign.Right, 8D),
+                Cell("lbl_notes", "= Parameters.Notes.Value", 12D, 2.9D, 3.92D, 0.6D, HorizontalAlign.Left, 8D)});
+            // 
+            // detail
+            // 
+            this.detail.Height = Unit.Cm(0.6D);
+            this.detail.Name = "detail";
+            this.detail.Items.AddRange(new ReportItemBase[] {
+                Cell("txt_date", "= Fields.Date", 0D, 0D, 2D, 0.6D, HorizontalAlign.Left, 8D),
+                Cell("txt_due_date", "= Fields.DueDate", 2D, 0D, 2D, 0.6D, HorizontalAlign.Left, 8D),
+                Cell("txt_reference", "= Fields.Reference", 4D, 0D, 2.2D, 0.6D, HorizontalAlign.Left, 8D),
+                Cell("txt_debit", "= Fields.Debit", 6.2D, 0D, 1.9D, 0.6D, HorizontalAlign.Right, 8D),
+                Cell("txt_credit", "= Fields.Credit", 8.1D, 0D, 1.9D, 0.6D, HorizontalAlign.Right, 8D),
+                Cell("txt_balance", "= Fields.Balance", 10D, 0D, 2D, 0.6D, HorizontalAlign.Right, 8D),
+                Cell("txt_notes", "= Fields.Notes", 12D, 0D, 3.92D, 0.6D, HorizontalAlign.Left, 8D)});
+            // 
+            // AccountReportEn
+            // 
+            this.DataSource = this.accountDataset;
+            this.Items.AddRange(new ReportItemBase[] {
+                this.reportHeader,
+                this.detail});
+            this.Name = "AccountReport";
+            this.PageSettings.Landscape = false;
+            this.PageSettings.Margins = new MarginsU(Unit.Mm(25.4D), Unit.Mm(25.4D), Unit.Mm(25.4D), Unit.Mm(25.4D));
+            this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            foreach (string name in new[] { "Credit", "Debit", "Date", "Balance", "Notes", "Reference", "DueDate",
+                                            "AccountName", "AccountNumber", "FromDate", "ToDate", "Currency",
+                                            "CustomrName", "CurrentDate" })
+                this.ReportParameters.Add(new ReportParameter { Name = name });
+            this.Width = Unit.Cm(15.92D);
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        private static Telerik.Reporting.TextBox Cell(string name, string value, double x, double y, double width, double height, HorizontalAlign align, double points)
+        {
+            var textBox = new Telerik.Reporting.TextBox();
+            textBox.Name = name;
+            textBox.Value = value;
+            textBox.Location = new PointU(Unit.Cm(x), Unit.Cm(y));
+            textBox.Size = new SizeU(Unit.Cm(width), Unit.Cm(height));
+            textBox.Style.Font.Name = "Arial";
+            textBox.Style.Font.Bold = points > 8D || value.StartsWith("= Parameters");
+            textBox.Style.Font.Size = Unit.Point(points);
+            textBox.Style.TextAlign = align;
+            textBox.Style.VerticalAlign = VerticalAlign.Middle;
+            return textBox;
+        }
+
+        /// <summary>Its DataSource takes the statement rows (OperationElement).</summary>
+        public Telerik.Reporting.ObjectDataSource accountDataset;
+        private Telerik.Reporting.ReportHeaderSection reportHeader;
+        private Telerik.Reporting.DetailSection detail;
+    }
+}
