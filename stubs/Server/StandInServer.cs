@@ -581,7 +581,7 @@ namespace StandIn
             return string.IsNullOrWhiteSpace(text) ? fallback : text;
         }
 
-        private string CurrencyName(string id) { return Title(Row("Currencies", id), id); }
+        private string CurrencyName(string id) { return Title(Row("Currencies", id), "currency " + id); }
 
         private void CheckCurrency(string id)
         {
