@@ -1,0 +1,38 @@
+// Stands in for Telerik UI for WinForms: RadGroupBox, a GroupBox with a Telerik element tree.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Telerik.WinControls.UI
+{
+    public class RadGroupBox : GroupBox, RadControl, ISupportInitialize
+    {
+        public RadGroupBox()
+        {
+            RootElement = new RootRadElement();
+            GroupBoxElement = new RadGroupBoxElement { Owner = this };
+            RootElement.Children.Add(GroupBoxElement);
+        }
+
+        public RootRadElement RootElement { get; }
+        public RadGroupBoxElement GroupBoxElement { get; }
+        public string ThemeName { get; set; }
+        public RadGroupBoxStyle GroupBoxStyle { get; set; }
+        public HeaderAlignment HeaderAlignment { get; set; }
+        public ContentAlignment HeaderTextAlignment { get; set; }
+        public ContentAlignment FooterTextAlignment { get; set; }
+
+        public RadElement GetChildAt(int index)
+        {
+            return RootElement.GetChildAt(index);
+        }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+    }
+}

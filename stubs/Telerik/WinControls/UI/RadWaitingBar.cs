@@ -1,0 +1,42 @@
+// Stands in for Telerik UI for WinForms: RadWaitingBar, a marquee ProgressBar shown in the middle
+// of its AssociatedControl while waiting.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Telerik.WinControls.UI
+{
+    public class RadWaitingBar : ProgressBar
+    {
+        private Control associatedControl;
+
+        public RadWaitingBar()
+        {
+            Style = ProgressBarStyle.Marquee;
+            Size = new Size(200, 20);
+            Visible = false;
+        }
+
+        public Control AssociatedControl
+        {
+            get { return associatedControl; }
+            set
+            {
+                associatedControl = value;
+                Parent = value;
+            }
+        }
+
+        public void StartWaiting()
+        {
+            if (associatedControl != null)
+                Location = new Point((associatedControl.ClientSize.Width - Width) / 2, (associatedControl.ClientSize.Height - Height) / 2);
+            Visible = true;
+            BringToFront();
+        }
+
+        public void StopWaiting()
+        {
+            Visible = false;
+        }
+    }
+}
