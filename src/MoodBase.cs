@@ -22,11 +22,8 @@ using PeltaVel.CustomTools;
 using PeltaVel.Helpers;
 using PeltaVel.Language;
 using PeltaVel.Models.MyModels;
-using PeltaVel.Net;
 using PeltaVel.UC.usLayoutGrid;
 using PeltaVel.Views;
-using PeltaVel.Views.FromMain;
-using PeltaVel.Views.MessageDialogs;
 using PeltaVel.Views.Reports;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
@@ -35,7 +32,6 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Localization;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
 
 namespace PeltaVel
 {

@@ -15,17 +15,13 @@ using PeltaVel.CustomTools;
 using PeltaVel.Helpers;
 using PeltaVel.Language;
 using PeltaVel.Models.MyModels;
-using PeltaVel.Net;
 using PeltaVel.UC.usLayoutGrid;
 using PeltaVel.Views;
-using PeltaVel.Views.FromMain;
-using PeltaVel.Views.MessageDialogs;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Localization;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI.Localization;
 
 namespace PeltaVel

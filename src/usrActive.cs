@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using PeltaVel.Classes.Machine;
 using PeltaVel.CustomTools;
-using PeltaVel.Forms;
 using PeltaVel.Properties;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using OmqSecurity.classes;
 
 namespace PeltaVel.Classes
 {

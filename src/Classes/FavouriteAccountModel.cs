@@ -1,4 +1,3 @@
-using OmqSecurity.classes;
 using PeltaVel.Properties;
 
 namespace PeltaVel.Classes

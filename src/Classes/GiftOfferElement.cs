@@ -1,4 +1,3 @@
-using OmqSecurity.classes;
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using OmqSecurity.classes;
 
 namespace PeltaVel.Classes
 {

@@ -1,4 +1,3 @@
-using OmqSecurity.classes;
 using System.Windows.Forms;
 
 namespace PeltaVel.Classes

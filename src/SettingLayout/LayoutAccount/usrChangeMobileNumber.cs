@@ -3,14 +3,9 @@ using System.Data.SQLite;
 using PeltaVel.SettingLayout;
 using Telerik.WinControls.UI;
 using Telerik.Reporting;
-using PeltaVel.Messages;
-using Outsourcing;
 using System.Net.Http;
 using Newtonsoft.Json;
-using PeltaVel.ModelClass;
 using Telerik.WinControls.Data;
-using DalcData;
-using Security;
 using Telerik.WinControls;
 
 namespace PeltaVel.SettingLayout.LayoutAccount

@@ -1,7 +1,4 @@
-using PeltaVel.Controllers;
 using PeltaVel.CustomTools;
-using PeltaVel.EventsArgs;
-using PeltaVel.Interfaces;
 using PeltaVel.Properties;
 using System.ComponentModel;
 using System.Windows.Forms;

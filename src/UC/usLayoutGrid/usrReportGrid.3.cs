@@ -5,8 +5,6 @@ using Telerik.WinControls.UI;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using PeltaVel.DataResources;
-using PeltaVel.PopUpForms;
 using PeltaVel.Language;
 using Telerik.Reporting;
 

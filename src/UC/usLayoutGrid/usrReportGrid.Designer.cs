@@ -1,13 +1,7 @@
 using System;
 using System.Threading;
-using PeltaVel.Context;
 using PeltaVel.Helpers;
 using PeltaVel.Language;
-using PeltaVel.Models.ModelForm;
-using PeltaVel.Reports;
-using PeltaVel.Reports.ReportBook;
-using PeltaVel.Templete;
-using PeltaVel.UC.ucTab;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 

@@ -8,15 +8,6 @@ using PeltaVel.Classes;
 using PeltaVel.Classes.AccountStatementResponseModel;
 using PeltaVel.Classes.Ajel;
 using PeltaVel.Language;
-using PeltaVel.Structure.MessageBox;
-using PeltaVel.Structure.MsgBox;
-using PeltaVel.Structure.Pdf;
-using PeltaVel.Structure.Print;
-using PeltaVel.UC.usLayoutDetails;
-using PeltaVel.UIManager;
-using PeltaVel.UIManager.AccountStatement;
-using PeltaVel.UIManager.Ajel;
-using PeltaVel.UIManager.pdf;
 using Telerik.WinControls.UI;
 
 namespace PeltaVel.UC.usLayoutGrid

@@ -1,5 +1,4 @@
 using PeltaVel.Classes.GiftStatementResponse;
-using PeltaVel.UC.Reports.Mughtrebeen;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,7 +12,6 @@ using System.Net.Http.Headers;
 using System.Dynamic;
 using Telerik.WinControls.UI;
 using Telerik.Reporting.Processing;
-using DBLibrary;
 using System.Globalization;
 using Telerik.WinControls;
 using Telerik.Reporting;

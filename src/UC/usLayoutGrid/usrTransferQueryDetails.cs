@@ -1,10 +1,8 @@
 using Newtonsoft.Json;
-using OM.WebService.WebService;
 using PeltaVel.Classes;
 using PeltaVel.CustomTools;
 using PeltaVel.Language;
 using PeltaVel.Properties;
-using PeltaVel.UC.usControls;
 using PeltaVel.UC.usServiceAjel;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using Telerik.WinControls;
 using PeltaVel.UC.usServicePaymentBills;
 using PeltaVel.Language;
 using PeltaVel.Classes;
-using TorvedexSecurity;
 
 using PeltaVel.CustomTools;
 

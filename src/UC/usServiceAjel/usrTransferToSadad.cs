@@ -1,8 +1,6 @@
 using PeltaVel.Classes;
 using PeltaVel.CustomTools;
-using PeltaVel.Forms;
 using PeltaVel.Language;
-using PeltaVel.SQLLite;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

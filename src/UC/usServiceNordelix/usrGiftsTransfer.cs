@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
  
-using Telerik.WinControls.UI.Docking;
  
 
 namespace PeltaVel.UC.usServiceNordelix

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Security.Policy;
 using System.Windows.Forms;
 using PeltaVel.Classes;
-using PeltaVel.DataTools;
-using PeltaVel.EnmTools;
 using PeltaVel.Language;
 using PeltaVel.Properties;
 using Telerik.WinControls.UI;
