@@ -192,6 +192,11 @@ namespace Telerik.WinControls.UI
         public object Value { get; set; }
         public object Tag { get; set; }
         public object DataBoundItem { get; internal set; }
+
+        public int RowIndex
+        {
+            get { return Owner == null ? -1 : Owner.Items.IndexOf(this); }
+        }
         public Font Font { get; set; }
         public ContentAlignment TextAlignment { get; set; }
 
