@@ -9,7 +9,6 @@ namespace Telerik.WinControls.UI
         public RadCheckedListBox()
         {
             CheckBoxes = true;
-            View = View.Details;
         }
 
         public event ListViewItemCancelEventHandler ItemCheckedChanging;
