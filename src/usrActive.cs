@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using PeltaVel.Classes.Machine;
+using static PeltaVel.Classes.Machine;
 using PeltaVel.CustomTools;
 using PeltaVel.Properties;
 using System;
