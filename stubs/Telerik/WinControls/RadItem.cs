@@ -32,7 +32,7 @@ namespace Telerik.WinControls
 
         public event EventHandler Click;
 
-        internal void PerformClick()
+        public void PerformClick()
         {
             Click?.Invoke(this, EventArgs.Empty);
         }

@@ -75,7 +75,7 @@ namespace Telerik.WinControls.UI
             ToggleStateChanging?.Invoke(this, changing);
             if (changing.Cancel)
                 return;
-            base.Checked = value == ToggleState.On;
+            CheckState = value == ToggleState.On ? CheckState.Checked : CheckState.Unchecked;
             ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(value));
         }
 

@@ -160,6 +160,11 @@ namespace Telerik.WinControls.UI
             EndUpdate();
         }
 
+        public new void Add(ListViewDataItem item)
+        {
+            base.Add(item);
+        }
+
         // Adds an item holding one value per detail column, its text being the first value.
         public ListViewDataItem Add(params object[] values)
         {
@@ -231,24 +236,31 @@ namespace Telerik.WinControls.UI
         public void AddRange(params ListViewDataItemGroup[] groups)
         {
             foreach (ListViewDataItemGroup group in groups)
+            {
                 Items.Add(group);
+                group.Owner = owner;
+            }
             owner.Rebuild();
         }
 
         protected override void InsertItem(int index, ListViewDataItemGroup item)
         {
             base.InsertItem(index, item);
+            item.Owner = owner;
             owner.Rebuild();
         }
 
         protected override void RemoveItem(int index)
         {
+            this[index].Owner = null;
             base.RemoveItem(index);
             owner.Rebuild();
         }
 
         protected override void ClearItems()
         {
+            foreach (ListViewDataItemGroup group in this)
+                group.Owner = null;
             base.ClearItems();
             owner.Rebuild();
         }

@@ -6,6 +6,8 @@ namespace Telerik.WinControls.UI
 {
     public class RadCheckedListBox : RadListView
     {
+        private bool reverting;
+
         public RadCheckedListBox()
         {
             CheckBoxes = true;
@@ -16,7 +18,7 @@ namespace Telerik.WinControls.UI
         protected override void OnItemCheck(ItemCheckEventArgs ice)
         {
             base.OnItemCheck(ice);
-            if (Rebuilding)
+            if (Rebuilding || reverting)
                 return;
             ListViewDataItem item = (ListViewDataItem)base.Items[ice.Index].Tag;
             ListViewItemCancelEventArgs args = new ListViewItemCancelEventArgs(item);
@@ -25,6 +27,18 @@ namespace Telerik.WinControls.UI
                 ice.NewValue = ice.CurrentValue;
             else
                 item.SetChecked(ice.NewValue == CheckState.Checked);
+        }
+
+        // Puts back a check mark whose change was cancelled, where the ListView kept it anyway.
+        protected override void OnItemChecked(ItemCheckedEventArgs e)
+        {
+            base.OnItemChecked(e);
+            ListViewDataItem item = (ListViewDataItem)e.Item.Tag;
+            if (Rebuilding || reverting || item == null || e.Item.Checked == item.Checked)
+                return;
+            reverting = true;
+            e.Item.Checked = item.Checked;
+            reverting = false;
         }
     }
 }

@@ -194,7 +194,7 @@ namespace Telerik.WinControls.UI
             {
                 ListViewDetailColumn column = Columns[i];
                 DetailListViewDataCellElement cell = new DetailListViewDataCellElement(column, item);
-                cell.Text = Convert.ToString(item[column.Name]);
+                cell.Text = i == 0 && item[column.Name] == null ? view.Text : Convert.ToString(item[column.Name]);
                 CellFormatting?.Invoke(this, new ListViewCellFormattingEventArgs(cell));
                 ListViewItem.ListViewSubItem sub = i == 0 ? view.SubItems[0] : view.SubItems.Add("");
                 sub.Text = cell.Text;

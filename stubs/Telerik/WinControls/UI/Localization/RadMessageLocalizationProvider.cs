@@ -23,8 +23,6 @@ namespace Telerik.WinControls.UI.Localization
                     return "Retry";
                 case RadMessageStringID.IgnoreButton:
                     return "Ignore";
-                case RadMessageStringID.DetailsButton:
-                    return "Details";
                 default:
                     return base.GetLocalizedString(id);
             }
@@ -40,6 +38,5 @@ namespace Telerik.WinControls.UI.Localization
         public const string AbortButton = "AbortButton";
         public const string RetryButton = "RetryButton";
         public const string IgnoreButton = "IgnoreButton";
-        public const string DetailsButton = "DetailsButton";
     }
 }
