@@ -19,7 +19,6 @@ namespace Telerik.WinControls
         None,
         Info,
         Question,
-        Exclamation,
         Error
     }
 

@@ -173,8 +173,6 @@ namespace Telerik.WinControls
                     return SystemIcons.Information.ToBitmap();
                 case RadMessageIcon.Question:
                     return SystemIcons.Question.ToBitmap();
-                case RadMessageIcon.Exclamation:
-                    return SystemIcons.Exclamation.ToBitmap();
                 case RadMessageIcon.Error:
                     return SystemIcons.Error.ToBitmap();
                 default:

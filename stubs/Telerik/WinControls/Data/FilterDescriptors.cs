@@ -27,9 +27,9 @@ namespace Telerik.WinControls.Data
             Value = value;
         }
 
-        public string PropertyName { get; }
-        public FilterOperator Operator { get; }
-        public object Value { get; }
+        internal string PropertyName { get; }
+        internal FilterOperator Operator { get; }
+        internal object Value { get; }
 
         internal bool Passes(object candidate)
         {

@@ -14,8 +14,8 @@ namespace Telerik.WinControls.Data
             Direction = direction;
         }
 
-        public string PropertyName { get; }
-        public ListSortDirection Direction { get; }
+        internal string PropertyName { get; }
+        internal ListSortDirection Direction { get; }
     }
 
     public class GroupDescriptor
@@ -25,7 +25,7 @@ namespace Telerik.WinControls.Data
             GroupNames = new Collection<SortDescriptor>(groupNames);
         }
 
-        public Collection<SortDescriptor> GroupNames { get; }
+        internal Collection<SortDescriptor> GroupNames { get; }
     }
 
     public class GroupDescriptorCollection : Collection<GroupDescriptor>

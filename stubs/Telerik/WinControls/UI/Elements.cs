@@ -105,11 +105,10 @@ namespace Telerik.WinControls.UI
             RadElement content = Add(new RadElement());
             content.Children.Add(new FillPrimitive());
             content.Children.Add(new BorderPrimitive());
-            Header = Add(new GroupBoxHeader());
+            Add(new GroupBoxHeader());
             Add(new LightVisualElement());
         }
 
-        public GroupBoxHeader Header { get; }
         public HeaderAlignment HeaderAlignment { get; set; }
     }
 

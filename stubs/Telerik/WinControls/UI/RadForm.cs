@@ -50,10 +50,7 @@ namespace Telerik.WinControls.UI
     {
         public RadFormBehavior(RadForm form, bool handlesCreateChildItems)
         {
-            Form = form;
         }
-
-        public RadForm Form { get; }
     }
 
     // A borderless form; a RadTitleBar on it gives it a caption.

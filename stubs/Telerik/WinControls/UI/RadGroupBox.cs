@@ -10,12 +10,10 @@ namespace Telerik.WinControls.UI
         public RadGroupBox()
         {
             RootElement = new RootRadElement();
-            GroupBoxElement = new RadGroupBoxElement { Owner = this };
-            RootElement.Children.Add(GroupBoxElement);
+            RootElement.Children.Add(new RadGroupBoxElement { Owner = this });
         }
 
         public RootRadElement RootElement { get; }
-        public RadGroupBoxElement GroupBoxElement { get; }
         public string ThemeName { get; set; }
         public RadGroupBoxStyle GroupBoxStyle { get; set; }
         public HeaderAlignment HeaderAlignment { get; set; }

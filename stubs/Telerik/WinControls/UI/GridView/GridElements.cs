@@ -12,7 +12,7 @@ namespace Telerik.WinControls.UI
         }
 
         public GridViewColumn ColumnInfo { get; }
-        public GridViewRowInfo RowInfo { get; }
+        internal GridViewRowInfo RowInfo { get; }
     }
 
     public class GridDataCellElement : GridCellElement
@@ -60,7 +60,7 @@ namespace Telerik.WinControls.UI
             RowInfo = row;
         }
 
-        public GridViewRowInfo RowInfo { get; }
+        internal GridViewRowInfo RowInfo { get; }
     }
 
     public class GridDataRowElement : GridRowElement

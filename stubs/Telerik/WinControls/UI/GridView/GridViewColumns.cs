@@ -270,6 +270,8 @@ namespace Telerik.WinControls.UI
             item.Owner = owner;
             owner.ViewColumns.Add(item.Attach());
             owner.ArrangeColumns();
+            if (owner.ViewColumns.Count == 1)
+                owner.RefreshView();
         }
 
         protected override void SetItem(int index, GridViewColumn item)

@@ -77,6 +77,13 @@ namespace Telerik.WinControls.UI
         public event ListViewVisualItemCreatingEventHandler VisualItemCreating;
         public event ListViewVisualItemEventHandler VisualItemFormatting;
 
+        // A ListView cannot show through: a transparent colour gives the parent's colour.
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value.A == 255 || value.IsEmpty ? value : Parent != null && Parent.BackColor.A == 255 ? Parent.BackColor : SystemColors.Window; }
+        }
+
         public ListViewType ViewType
         {
             get { return viewType; }
