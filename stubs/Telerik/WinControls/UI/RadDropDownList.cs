@@ -36,6 +36,17 @@ namespace Telerik.WinControls.UI
 
         public new event PositionChangedEventHandler SelectedIndexChanged;
 
+        // Completes from the list's own items.
+        public new AutoCompleteMode AutoCompleteMode
+        {
+            get { return base.AutoCompleteMode; }
+            set
+            {
+                AutoCompleteSource = AutoCompleteSource.ListItems;
+                base.AutoCompleteMode = value;
+            }
+        }
+
         public new RadDropDownStyle DropDownStyle
         {
             get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? RadDropDownStyle.DropDownList : RadDropDownStyle.DropDown; }
