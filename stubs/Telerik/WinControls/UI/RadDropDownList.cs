@@ -92,6 +92,18 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        // Clearing the text clears the selection.
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                    SelectedIndex = -1;
+                base.Text = value;
+            }
+        }
+
         public new RadListDataItem SelectedItem
         {
             get { return SelectedIndex >= 0 && SelectedIndex < Items.Count ? Items[SelectedIndex] : null; }
