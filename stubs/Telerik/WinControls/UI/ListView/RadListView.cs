@@ -72,6 +72,7 @@ namespace Telerik.WinControls.UI
         public event ListViewItemEventHandler CurrentItemChanged;
         public event ListViewItemChangingEventHandler CurrentItemChanging;
         public event ListViewItemCancelEventHandler SelectedItemChanging;
+        // Never raised: the groups of a ListView cannot be collapsed.
         public event ListViewGroupCancelEventHandler GroupExpanding;
         public event ListViewCellFormattingEventHandler CellFormatting;
         public event ListViewVisualItemCreatingEventHandler VisualItemCreating;
