@@ -72,10 +72,18 @@ namespace Telerik.WinControls.UI
         public event ListViewItemEventHandler CurrentItemChanged;
         public event ListViewItemChangingEventHandler CurrentItemChanging;
         public event ListViewItemCancelEventHandler SelectedItemChanging;
+        // Never raised: the groups of a ListView cannot be collapsed.
         public event ListViewGroupCancelEventHandler GroupExpanding;
         public event ListViewCellFormattingEventHandler CellFormatting;
         public event ListViewVisualItemCreatingEventHandler VisualItemCreating;
         public event ListViewVisualItemEventHandler VisualItemFormatting;
+
+        // A ListView cannot show through: a transparent colour gives the parent's colour.
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value.A == 255 || value.IsEmpty ? value : Parent != null && Parent.BackColor.A == 255 ? Parent.BackColor : SystemColors.Window; }
+        }
 
         public ListViewType ViewType
         {
@@ -194,7 +202,7 @@ namespace Telerik.WinControls.UI
             {
                 ListViewDetailColumn column = Columns[i];
                 DetailListViewDataCellElement cell = new DetailListViewDataCellElement(column, item);
-                cell.Text = Convert.ToString(item[column.Name]);
+                cell.Text = i == 0 && item[column.Name] == null ? view.Text : Convert.ToString(item[column.Name]);
                 CellFormatting?.Invoke(this, new ListViewCellFormattingEventArgs(cell));
                 ListViewItem.ListViewSubItem sub = i == 0 ? view.SubItems[0] : view.SubItems.Add("");
                 sub.Text = cell.Text;
