@@ -704,6 +704,15 @@ public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
             return isSuccess;
         }
 
+        /// <summary>
+        /// A confirmation is sent only within a signed-in session, whose token goes with it.
+        /// </summary>
+        private void LogisticCheck()
+        {
+            if (LoadData.getDataLogin == null)
+                throw new InvalidOperationException(lng.getByCode("H_69"));
+        }
+
         public async Task<bool> SendHelperMessage(dynamic prm)
         {
             CallResultModel result = default(CallResultModel);

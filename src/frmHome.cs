@@ -101,7 +101,7 @@ namespace PeltaVel
         {
             base.OnShown(e);
             if (!await MoodBase.CheckForInternetConnection())
-                MoodBase.DoMessageBox(lng.errorNet, lng.Warning, MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                MoodBase.DoMessageBox(lng.errorNet, lng.Warning, MessageBoxButtons.OK, RadMessageIcon.Info);
             else if (await MoodBase.CheckVersionFromWeb())
                 MoodBase.ShowAlert(content: lng.newversion);
         }

@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel
 {
     partial class usrActive
@@ -21,15 +22,15 @@ namespace PeltaVel
             this.lblTime = new System.Windows.Forms.Label();
             this.groupBoxActive = new Telerik.WinControls.UI.RadGroupBox();
             this.txtUserName = new PeltaVel.CustomTools.myTextBoxClear();
-            this.lblUsername = new PeltaVel.myLable();
+            this.lblUsername = new PeltaVel.CustomTools.myLable();
             this.txtPassword = new PeltaVel.CustomTools.myTextBoxClear();
-            this.lblPersnalCode = new PeltaVel.myLable();
+            this.lblPersnalCode = new PeltaVel.CustomTools.myLable();
             this.txtPcode1 = new PeltaVel.CustomTools.myTextBoxClear();
-            this.lblActiveCode = new PeltaVel.myLable();
-            this.lblPassword = new PeltaVel.myLable();
+            this.lblActiveCode = new PeltaVel.CustomTools.myLable();
+            this.lblPassword = new PeltaVel.CustomTools.myLable();
             this.txtCodeActive = new PeltaVel.CustomTools.myTextBoxClear();
             this.btnResend = new Telerik.WinControls.UI.RadButton();
-            this.btnActive = new PeltaVel.myButtons();
+            this.btnActive = new PeltaVel.CustomTools.myButtons();
             ((System.ComponentModel.ISupportInitialize)(this.groupBoxActive)).BeginInit();
             this.groupBoxActive.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtUserName)).BeginInit();

@@ -75,7 +75,7 @@ namespace PeltaVel
 
                             };
 
-                    var isDone = await ApiBase.GetInstance().ActiveDevice(dictionaryActive);
+                    var isDone = await ApiBase.GetInstance().ActivateDevice(dictionaryActive);
                     // A false result leaves the form as it is, with no message.
                     if (isDone)
                     {
@@ -225,7 +225,7 @@ namespace PeltaVel
                             {"Password" , txtPassword.Text},
 
                         };
-                    var Callresult = await ApiBase.GetInstance().SendActivateCode(dictionaryPaymenType);
+                    var Callresult = await ApiBase.GetInstance().ResendActivateCode(dictionaryPaymenType);
                     if (Callresult)
                     {
                         // The start time is saved with the current culture's format, so "en" here

@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel
 {
     partial class usrAgents

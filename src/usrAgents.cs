@@ -8,6 +8,7 @@ using PeltaVel.UC.usLayoutGrid;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI.Data;
 using PeltaVel.UC;
+using PeltaVel.CustomTools;
 namespace PeltaVel
 {
     public partial class usrAgents : UserControl

@@ -8,6 +8,7 @@ using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.Data;
 using PeltaVel.Language;
 using PeltaVel.Classes;
+using PeltaVel.CustomTools;
 
 namespace PeltaVel
 {

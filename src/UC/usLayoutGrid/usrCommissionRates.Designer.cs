@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel.UC.usLayoutGrid
 {
     partial class usrCommissionRates
@@ -32,19 +33,19 @@ namespace PeltaVel.UC.usLayoutGrid
             this.lblNameCorrency = new Telerik.WinControls.UI.RadLabel();
             this.lblValueCorrency = new Telerik.WinControls.UI.RadLabel();
             this.titleBar = new PeltaVel.CustomTools.myTitleBar();
-            this.lblValue = new PeltaVel.myLable();
-            this.myLable2 = new PeltaVel.myLable();
-            this.cmbTo = new PeltaVel.myCmbBox();
-            this.cmbCurrncy = new PeltaVel.myCmbBox();
+            this.lblValue = new PeltaVel.CustomTools.myLable();
+            this.myLable2 = new PeltaVel.CustomTools.myLable();
+            this.cmbTo = new PeltaVel.CustomTools.myCmbBox();
+            this.cmbCurrncy = new PeltaVel.CustomTools.myCmbBox();
             this.txtMoney = new PeltaVel.CustomTools.myMaskedNumber();
-            this.lblForm = new PeltaVel.myLable();
-            this.btnResult = new PeltaVel.myButtons();
-            this.lblMoney = new PeltaVel.myLable();
-            this.cmbFrom = new PeltaVel.myCmbBox();
-            this.btnClear = new PeltaVel.myButtons();
-            this.lblTo = new PeltaVel.myLable();
-            this.lblCurrncy = new PeltaVel.myLable();
-            this.myLable1 = new PeltaVel.myLable();
+            this.lblForm = new PeltaVel.CustomTools.myLable();
+            this.btnResult = new PeltaVel.CustomTools.myButtons();
+            this.lblMoney = new PeltaVel.CustomTools.myLable();
+            this.cmbFrom = new PeltaVel.CustomTools.myCmbBox();
+            this.btnClear = new PeltaVel.CustomTools.myButtons();
+            this.lblTo = new PeltaVel.CustomTools.myLable();
+            this.lblCurrncy = new PeltaVel.CustomTools.myLable();
+            this.myLable1 = new PeltaVel.CustomTools.myLable();
             ((System.ComponentModel.ISupportInitialize)(this.lblNameCorrency)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblValueCorrency)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.titleBar)).BeginInit();

@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel.UC.usLayoutGrid
 {
     partial class usrGridsSelectes

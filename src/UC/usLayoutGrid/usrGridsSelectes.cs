@@ -10,6 +10,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using PeltaVel.Properties;
 using LoadData;
+using PeltaVel.CustomTools;
 
 
 namespace PeltaVel.UC.usLayoutGrid

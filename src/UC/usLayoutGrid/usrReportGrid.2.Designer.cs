@@ -15,8 +15,8 @@ namespace PeltaVel.UC.usLayoutGrid
             this.pnlViewData = new Telerik.WinControls.UI.RadPanel();
             this.gridReportData = new Telerik.WinControls.UI.RadGridView();
             this.pnlControls = new Telerik.WinControls.UI.RadPanel();
-            this.btnPrintNotice = new PeltaVel.UC.myButtons();
-            this.btnSavePDF = new PeltaVel.UC.myButtons();
+            this.btnPrintNotice = new PeltaVel.CustomTools.myButtons();
+            this.btnSavePDF = new PeltaVel.CustomTools.myButtons();
             this.titleBar = new PeltaVel.CustomTools.myTitleBar();
             ((System.ComponentModel.ISupportInitialize)(this.pnlViewData)).BeginInit();
             this.pnlViewData.SuspendLayout();

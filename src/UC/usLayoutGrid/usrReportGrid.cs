@@ -9,6 +9,7 @@ using PeltaVel.Classes.AccountStatementResponseModel;
 using PeltaVel.Classes.Ajel;
 using PeltaVel.Language;
 using Telerik.WinControls.UI;
+using PeltaVel.CustomTools;
 
 namespace PeltaVel.UC.usLayoutGrid
 {

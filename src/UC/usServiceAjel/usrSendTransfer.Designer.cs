@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel.UC.usServiceAjel
 {
     partial class usrSendTransfer
@@ -31,7 +32,7 @@ namespace PeltaVel.UC.usServiceAjel
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrSendTransfer));
             this.radLabel5 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel6 = new Telerik.WinControls.UI.RadLabel();
-            this.cmbCurrency = new PeltaVel.myCmbBox();
+            this.cmbCurrency = new PeltaVel.CustomTools.myCmbBox();
             this.radLabel13 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel14 = new Telerik.WinControls.UI.RadLabel();
             this.txtNote = new PeltaVel.CustomTools.myTextBoxClear();
@@ -41,13 +42,13 @@ namespace PeltaVel.UC.usServiceAjel
             this.radLabel4 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel9 = new Telerik.WinControls.UI.RadLabel();
             this.txtReceiverName = new PeltaVel.CustomTools.myTextBoxClear();
-            this.cmbTargetBranch = new PeltaVel.myCmbBox();
+            this.cmbTargetBranch = new PeltaVel.CustomTools.myCmbBox();
             this.radLabel11 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel12 = new Telerik.WinControls.UI.RadLabel();
             this.txtReceiverPhone = new PeltaVel.CustomTools.myTextBoxClear();
             this.btnGetCommission = new Telerik.WinControls.UI.RadButton();
             this.chkIsCommissionWithMoney = new Telerik.WinControls.UI.RadCheckBox();
-            this.cmbPurpose = new PeltaVel.myCmbBox();
+            this.cmbPurpose = new PeltaVel.CustomTools.myCmbBox();
             this.lblPurposeIcon = new Telerik.WinControls.UI.RadLabel();
             this.lblPurposeText = new Telerik.WinControls.UI.RadLabel();
             ((System.ComponentModel.ISupportInitialize)(this.lblWriteMoneyIcon)).BeginInit();

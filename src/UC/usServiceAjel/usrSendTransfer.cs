@@ -3,6 +3,7 @@ using PeltaVel.Classes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using PeltaVel.CustomTools;
 
 namespace PeltaVel.UC.usServiceAjel
 {

@@ -2,6 +2,7 @@ using PeltaVel.Language;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using PeltaVel.CustomTools;
 
 namespace PeltaVel.UC.usServiceAjel
 {

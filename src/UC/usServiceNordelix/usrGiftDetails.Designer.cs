@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel.UC.usServiceNordelix
 {
     partial class usrGiftDetails

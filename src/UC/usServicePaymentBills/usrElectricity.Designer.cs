@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel.UC.usServicePaymentBills
 {
     partial class usrElectricity

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Globalization;
+using PeltaVel.CustomTools;
 
 namespace PeltaVel.UC.usServicePaymentBills
 {

@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel.UC.usServicePaymentBills
 {
     partial class usrSabaFon
@@ -39,8 +40,8 @@ namespace PeltaVel.UC.usServicePaymentBills
             Telerik.WinControls.UI.RadListDataItem radListDataItem8 = new Telerik.WinControls.UI.RadListDataItem();
             Telerik.WinControls.UI.RadListDataItem radListDataItem9 = new Telerik.WinControls.UI.RadListDataItem();
             Telerik.WinControls.UI.RadListDataItem radListDataItem10 = new Telerik.WinControls.UI.RadListDataItem();
-            this.cmbTypeNumber = new PeltaVel.myCmbBox();
-            this.cmbUnits = new PeltaVel.myCmbBox();
+            this.cmbTypeNumber = new PeltaVel.CustomTools.myCmbBox();
+            this.cmbUnits = new PeltaVel.CustomTools.myCmbBox();
             this.label1 = new System.Windows.Forms.Label();
             this.radLabel3 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel6 = new Telerik.WinControls.UI.RadLabel();

@@ -4,6 +4,7 @@ using System.Linq;
 using PeltaVel.Classes;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
+using PeltaVel.CustomTools;
 
 namespace PeltaVel.UC.usServicePaymentBills
 {

@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel.UC.usServicePaymentBills
 {
     partial class usrTelephone
@@ -29,7 +30,7 @@ namespace PeltaVel.UC.usServicePaymentBills
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrTelephone));
-            this.cmbTypeNumber = new PeltaVel.myCmbBox();
+            this.cmbTypeNumber = new PeltaVel.CustomTools.myCmbBox();
             this.radLabel3 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
             ((System.ComponentModel.ISupportInitialize)(this.lblWriteMoneyIcon)).BeginInit();

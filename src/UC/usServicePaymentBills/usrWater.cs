@@ -127,9 +127,9 @@ namespace PeltaVel.UC.usServicePaymentBills
         private void InitializeComponent()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrWater));
-            this.cmbTypeAgreement = new PeltaVel.UC.usServicePaymentBills.myCmbBox();
+            this.cmbTypeAgreement = new PeltaVel.CustomTools.myCmbBox();
             this.radLabel3 = new Telerik.WinControls.UI.RadLabel();
-            this.cmbRegion = new PeltaVel.UC.usServicePaymentBills.myCmbBox();
+            this.cmbRegion = new PeltaVel.CustomTools.myCmbBox();
             this.radLabel6 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel2 = new Telerik.WinControls.UI.RadLabel();

@@ -1,3 +1,4 @@
+using PeltaVel.CustomTools;
 namespace PeltaVel.UC.usServicePaymentBills
 {
     partial class usrY
@@ -34,10 +35,10 @@ namespace PeltaVel.UC.usServicePaymentBills
             Telerik.WinControls.UI.RadListDataItem radListDataItem8 = new Telerik.WinControls.UI.RadListDataItem();
             Telerik.WinControls.UI.RadListDataItem radListDataItem9 = new Telerik.WinControls.UI.RadListDataItem();
             Telerik.WinControls.UI.RadListDataItem radListDataItem10 = new Telerik.WinControls.UI.RadListDataItem();
-            this.cmbCategory = new PeltaVel.myCmbBox();
+            this.cmbCategory = new PeltaVel.CustomTools.myCmbBox();
             this.radLabel6 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel5 = new Telerik.WinControls.UI.RadLabel();
-            this.cmbTypeNumber = new PeltaVel.myCmbBox();
+            this.cmbTypeNumber = new PeltaVel.CustomTools.myCmbBox();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel2 = new Telerik.WinControls.UI.RadLabel();
             ((System.ComponentModel.ISupportInitialize)(this.lblWriteMoneyIcon)).BeginInit();

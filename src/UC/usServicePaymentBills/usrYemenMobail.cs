@@ -8,6 +8,7 @@ using PeltaVel.Classes;
 using PeltaVel.Language;
 using PeltaVel.Properties;
 using Telerik.WinControls.UI;
+using PeltaVel.CustomTools;
 
 namespace PeltaVel.UC.usServicePaymentBills
 {
