@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 
 namespace PeltaVel.Tests
@@ -21,8 +22,11 @@ namespace PeltaVel.Tests
         /// <summary>Called with each modal form other than a message box (e.g. frmConfirmBox).</summary>
         public static Func<Form, bool> OnDialog;
 
-        static Ui()
+        // Started on first use rather than in a static constructor: the UI thread reads this
+        // class's statics, which would wait for the constructor to end.
+        static void Start()
         {
+            if (context != null) return;
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
@@ -42,6 +46,7 @@ namespace PeltaVel.Tests
 
         public static void Run(Func<Task> body)
         {
+            Start();
             var done = new TaskCompletionSource<bool>();
             context.Post(async _ =>
             {
