@@ -215,9 +215,9 @@ namespace PeltaVel
 					{ "CardID", this.txtCard.Text },
 					{ "CardType", $"{this.cmbCardType.SelectedValue}" },
 					{ "CardPlaceIssue", this.txtPlace.Text },
-					{ "CardDateIssue", string.Format("{0:yyyy/MM/dd}", this.dateTimePickerStart.Text) },
-					{ "CardDateExpired", string.Format("{0:yyyy/MM/dd}", this.dateTimePickerEnd.Text) },
-					{ "DateOfBirth", string.Format("{0:yyyy/MM/dd}", this.dateTimePickerBrith.Text)}
+					{ "CardDateIssue", string.Format("{0:yyyy/MM/dd}", this.dateTimePickerStart.Value) },
+					{ "CardDateExpired", string.Format("{0:yyyy/MM/dd}", this.dateTimePickerEnd.Value) },
+					{ "DateOfBirth", string.Format("{0:yyyy/MM/dd}", this.dateTimePickerBrith.Value)}
 				};
 					}
 					else

@@ -321,6 +321,7 @@ namespace StandIn
                 case "editprofile": return EditProfile(Authorize(token, deviceId), OpType(req), Decrypt(req));
                 case "moneyoperation": return MoneyOperation(Authorize(token, deviceId), OpType(req), Decrypt(req));
                 case "confirmopration": return ConfirmOpration(Authorize(token, deviceId), Decrypt(req));
+                case "sendhelpermessage": return SendHelperMessage(Authorize(token, deviceId), req);
                 default: throw new Refusal(2, "No such request.", 404);
             }
         }
@@ -486,6 +487,19 @@ namespace StandIn
             u.Password = new string(Enumerable.Range(0, 8).Select(_ => chars[random.Next(chars.Length)]).ToArray());
             SendText(u, "Password", u.Password, "Your new PeltaVel password is " + u.Password);
             return Ok("A new password was sent to your mobile " + u.Mobile + ".");
+        }
+
+        /// <summary>Messages to the help desk, "user (email): text"; each is also written to the console.</summary>
+        public IList<string> HelpMessages { get { lock (gate) return helpMessages.ToList(); } }
+        private readonly List<string> helpMessages = new List<string>();
+
+        private object SendHelperMessage(Session s, JObject req)
+        {
+            var email = Json.Str(req, "Email");
+            var message = s.User.UserName + " (" + email + "): " + Json.Need(req, "Message");
+            helpMessages.Add(message);
+            Console.WriteLine("[help desk] " + message);
+            return Ok("Your message was received; the help desk will answer you" + (string.IsNullOrEmpty(email) ? "." : " at " + email + "."));
         }
 
         private object EditProfile(Session s, int op, JObject d)

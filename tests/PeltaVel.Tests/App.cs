@@ -53,6 +53,10 @@ namespace PeltaVel.Tests
             Ui.Run(async () =>
             {
                 if (LoadData.getDataLogin != null) MoodBase.LogOutUser();
+                usrPaymentLayout.GetInstance.doRefrish();
+                LoadData.listScreen.Clear();
+                Properties.Settings.Default.isTimer = false;
+                Properties.Settings.Default.count = 0;
                 frmHome.GetInstance().UnloadExample();
                 Ui.Messages.Clear();
             });

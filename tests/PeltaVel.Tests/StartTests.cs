@@ -19,6 +19,7 @@ namespace PeltaVel.Tests
                 Assert.True(frmHome.GetInstance().Visible);
                 Assert.Contains(usrLogin.GetInstance(), usrPaymentLayout.GetInstance.Controls.Cast<Control>());
                 Assert.False(frmHome.GetInstance().pnlControlSettings.Visible);
+                Assert.True(await MoodBase.CheckForInternetConnection());
             });
         }
 
