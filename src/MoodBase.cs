@@ -351,8 +351,8 @@ namespace PeltaVel
     /// <returns></returns>
     public static dynamic GetCountryExternal()
     {
-      // Keeps entries whose ID does not Equals the boxed int 1.
-      var lst = LoadData.getCountries.Where(m => !m.ID.Equals(1) || m.ID.Equals(0)).ToList();
+      // Keeps the countries other than Yemen, whose ID is "1".
+      var lst = LoadData.getCountries.Where(m => !m.ID.Equals("1") || m.ID.Equals("0")).ToList();
       return lst;
     }
 

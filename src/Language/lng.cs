@@ -1152,6 +1152,69 @@ namespace PeltaVel.Language {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Save this number as.
+        /// </summary>
+        public static string favoritename {
+            get {
+                return ResourceManager.GetString("favoritename", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Favourite numbers.
+        /// </summary>
+        public static string favoritenumbers {
+            get {
+                return ResourceManager.GetString("favoritenumbers", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Currency.
+        /// </summary>
+        public static string currency {
+            get {
+                return ResourceManager.GetString("currency", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Purpose.
+        /// </summary>
+        public static string purpose {
+            get {
+                return ResourceManager.GetString("purpose", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Note.
+        /// </summary>
+        public static string note {
+            get {
+                return ResourceManager.GetString("note", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to International transfer request.
+        /// </summary>
+        public static string internationaltransfer {
+            get {
+                return ResourceManager.GetString("internationaltransfer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Account services.
+        /// </summary>
+        public static string accountservices {
+            get {
+                return ResourceManager.GetString("accountservices", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   The text stored under key (for example "H_" + an error code, "RequestName_" + a
         ///   request id, "E_OTimeout") in the current language, or "EMPTY" when there is none.
         /// </summary>

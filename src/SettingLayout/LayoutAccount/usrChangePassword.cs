@@ -133,7 +133,7 @@ namespace PeltaVel.SettingLayout.LayoutAccount
                 }
 
                 var callresult = (Tag.ToString() == "Balance" ?
-                                       await ApiBase.GetInstance().MoneyOpration<BalanceModel>(paramChange, operationType) :
+                                       await ApiBase.GetInstance().SetData<BalanceModel>(paramChange, operationType) :
                                        await ApiBase.GetInstance().EditOperation(paramChange, operationType));
 
                 if (callresult.isDone)

@@ -39,7 +39,7 @@ namespace PeltaVel.UC.usServiceAjel
                     { "IsDiscountCommission",chkIsCommissionWithMoney.Checked },
                 };
                 frmConfirmBox.PersonCode = txtCode.Text;
-                var callresult = await ApiBase.GetInstance().MoneyOpration<bool>(sendtransfer, oprationid);
+                var callresult = await ApiBase.GetInstance().SetData<bool>(sendtransfer, oprationid);
                 // On failure the fields keep their values.
                 if (callresult.isDone)
                 {
@@ -74,7 +74,7 @@ namespace PeltaVel.UC.usServiceAjel
             MoodBase.SetDropDownSource(LoadData.getCurrencies, cmbCurrency, "ID", Language.lng.names.ToString());
             MoodBase.SetDropDownSource(LoadData.getBranches, cmbTargetBranch, "ID", Language.lng.names.ToString());
             cmbPurpose.DataSource = LoadData.lstPorpose;
-            // doPayment passes this operation id to MoneyOpration.
+            // doPayment passes this operation id to SetData.
             oprationid = 18;
             if (resend != null)
                 setDataToControls();

@@ -46,7 +46,7 @@ namespace PeltaVel.UC.usServiceAjel
                 // Set before the server call is awaited, so it holds the code entered on this
                 // attempt.
                 frmConfirmBox.PersonCode = txtCode.Text;
-                Classes.CallResultModel callresult= await ApiBase.GetInstance().MoneyOpration<bool>(sendtransfer,oprationid);
+                Classes.CallResultModel callresult= await ApiBase.GetInstance().SetData<bool>(sendtransfer,oprationid);
                 {
                     if (callresult.isDone == true)
                     {

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace PeltaVel.UC.usServiceAjel
 {
-    public partial class usrTransferToAccount : PeltaVel.UC.usServiceAjel.usrParentPayment
+    public partial class usrTransferToAccount : PeltaVel.UC.usrParentPayment
     {
         FavoriteNumbers fvrtAccount;
         public usrTransferToAccount()
@@ -44,7 +44,7 @@ namespace PeltaVel.UC.usServiceAjel
 
                     frmConfirmBox.PersonCode = txtCode.Text;
 
-                    var callresult = await ApiBase.GetInstance().MoneyOpration<bool>(dictionaryTransfer, 19);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryTransfer, 19);
 
                     // Only direct children of these three control types are reset, and only when
                     // the call reports done, so a failed transfer leaves the entered values in

@@ -48,7 +48,7 @@ namespace PeltaVel.UC.usServiceNordelix
 					// This is set before the call, so it keeps this code even when the request
 					// fails.
 					frmConfirmBox.PersonCode = txtCode.Text;
-					CallResultModel callresult = await ApiBase.GetInstance().MoneyOpration<GiftStatementResponse>(accountreport, 34);
+					CallResultModel callresult = await ApiBase.GetInstance().SetData<GiftStatementResponse>(accountreport, 34);
 					// When isDone is false, this method shows no message.
 					if (callresult.isDone)
 					{

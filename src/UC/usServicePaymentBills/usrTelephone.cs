@@ -71,7 +71,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                     else
                         oprType = 17;
 
-                    var callresult = await ApiBase.GetInstance().MoneyOpration<bool>(dictionaryPaymenType, oprType);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, oprType);
 
                     // Only a completed call clears the entry fields; on failure the user's input
                     // is kept.

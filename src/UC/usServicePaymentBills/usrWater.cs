@@ -61,7 +61,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                         };
 
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    var callresult = await ApiBase.GetInstance().MoneyOpration<bool>(dictionaryPaymenType, 14);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, 14);
                     if (callresult.isDone)
                     {
                         // Only direct children of these three types are reset; pnlTopic's children
