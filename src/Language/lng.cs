@@ -1215,6 +1215,15 @@ namespace PeltaVel.Language {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Bills.
+        /// </summary>
+        public static string bills {
+            get {
+                return ResourceManager.GetString("bills", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   The text stored under key (for example "H_" + an error code, "RequestName_" + a
         ///   request id, "E_OTimeout") in the current language, or "EMPTY" when there is none.
         /// </summary>

@@ -17,37 +17,9 @@ namespace PeltaVel.Tests
     {
         public AccountServicesTests() { App.Reset(); }
 
-        /// <summary>Signs in as ali, opens the menu from usrMain and the screen by its button.</summary>
-        static async Task<Control> Open(string button, string screen = null)
-        {
-            Classes.Machine.GetDetails.serial_number = "ALI-PC-0001";
-            await App.Login("ali", "Ali@2024");
-            App.Find<RadButton>(usrPaymentLayout.GetInstance, "btnAccountServices").PerformClick();
-            var menu = usServiceAccount.GetInstance();
-            var toggle = App.Find<RadToggleButton>(menu, button);
-            toggle.PerformClick();
-            var view = App.Find<Control>(menu, "pnlViewServiceAjel");
-            await Ui.Until(() => view.Controls.Count == 1 && view.Controls[0].Name == (screen ?? button.Replace("btn", "usr")));
-            return view.Controls[0];
-        }
+        static Task<Control> Open(string button, string screen = null) =>
+            App.Open("btnAccountServices", usServiceAccount.GetInstance(), "pnlViewServiceAjel", button, screen);
 
-        static void Set(Control root, string name, string text) => App.Find<Control>(root, name).Text = text;
-        static void Pick(Control root, string name, object value) => App.Find<RadDropDownList>(root, name).SelectedValue = value;
-
-        /// <summary>The balance of ali's account in a currency, read back through op 23.</summary>
-        static async Task<double> Balance(string currencyName)
-        {
-            var result = await ApiBase.GetInstance().SetData<BalanceModel>(new Dictionary<object, object> { { "AccountID", "11" }, { "PersonCode", "1234" } }, OperationType.DISPLAY_BALANCE);
-            var row = ((BalanceModel)result.resultModel).Elements.Single(e => e.CurrencyName == currencyName);
-            return double.Parse(row.Credit, NumberStyles.Any, CultureInfo.InvariantCulture) - double.Parse(row.Debit, NumberStyles.Any, CultureInfo.InvariantCulture);
-        }
-
-        static async Task Pay(Control screen)
-        {
-            Ui.Messages.Clear();
-            App.Find<RadButton>(screen, "btnPayment").PerformClick();
-            await Ui.Until(() => Ui.Messages.Count >= 2);
-        }
 
         [Theory]
         [InlineData("btnSendTransfer", "cmbTargetBranch", "76")]
@@ -57,21 +29,21 @@ namespace PeltaVel.Tests
             Ui.Run(async () =>
             {
                 var screen = await Open(button);
-                var before = await Balance("Yemeni rial");
-                Pick(screen, target, id);
-                Set(screen, "txtReceiverName", "Salem Ali");
-                Set(screen, "txtReceiverPhone", "777000111");
-                Set(screen, "txtAmount", "10000");
-                Pick(screen, "cmbCurrency", "1");
+                var before = await App.Balance("Yemeni rial");
+                App.Pick(screen, target, id);
+                App.Set(screen, "txtReceiverName", "Salem Ali");
+                App.Set(screen, "txtReceiverPhone", "777000111");
+                App.Set(screen, "txtAmount", "10000");
+                App.Pick(screen, "cmbCurrency", "1");
                 Ui.Messages.Clear();
                 App.Find<RadButton>(screen, "btnGetCommission").PerformClick();
                 await Ui.Until(() => Ui.Messages.Count == 1);
                 var commission = double.Parse(new string(Ui.Messages[0].TakeWhile(c => char.IsDigit(c) || c == '.').ToArray()), CultureInfo.InvariantCulture);
                 Assert.EndsWith("Yemeni rial", Ui.Messages[0]);
-                Set(screen, "txtCode", "1234");
-                await Pay(screen);
+                App.Set(screen, "txtCode", "1234");
+                await App.Pay(screen);
                 Assert.Equal(lng.getByCode("H_1"), Ui.Messages.Last());
-                Assert.Equal(10000 + commission, before - await Balance("Yemeni rial"));
+                Assert.Equal(10000 + commission, before - await App.Balance("Yemeni rial"));
                 Assert.Equal("", App.Find<Control>(screen, "txtReceiverName").Text);
             });
         }
@@ -82,17 +54,17 @@ namespace PeltaVel.Tests
             Ui.Run(async () =>
             {
                 var screen = await Open("btnTransferToAccount");
-                var before = await Balance("US dollar");
-                Set(screen, "txtPhoneNumber", "1002");
+                var before = await App.Balance("US dollar");
+                App.Set(screen, "txtPhoneNumber", "1002");
                 Ui.OnDialog = form => { App.Find<Control>(form, "txtName").Text = "Sara"; App.Find<RadButton>(form, "btnOk").PerformClick(); return true; };
                 App.Find<RadToggleButton>(screen, "btnLikeSave").PerformClick();
                 await Ui.Until(() => Ui.OnDialog == null && Ui.Messages.Count > 0);
-                Set(screen, "txtAmount", "25");
-                Pick(screen, "cmbCurrency", "2");
-                Set(screen, "txtCode", "1234");
-                await Pay(screen);
+                App.Set(screen, "txtAmount", "25");
+                App.Pick(screen, "cmbCurrency", "2");
+                App.Set(screen, "txtCode", "1234");
+                await App.Pay(screen);
                 Assert.Equal(lng.getByCode("H_1"), Ui.Messages.Last());
-                Assert.Equal(25, before - await Balance("US dollar"));
+                Assert.Equal(25, before - await App.Balance("US dollar"));
 
                 Ui.OnDialog = form => { App.Find<RadButton>(form, "btnOk").PerformClick(); return true; };
                 App.Find<RadButton>(screen, "btnShowList").PerformClick();
@@ -107,13 +79,13 @@ namespace PeltaVel.Tests
             Ui.Run(async () =>
             {
                 var screen = await Open("btnTransferToSadad");
-                var before = await Balance("Yemeni rial");
-                Set(screen, "txtPhoneNumber", "1003");
-                Set(screen, "txtAmount", "3000");
-                Set(screen, "txtCode", "1234");
-                await Pay(screen);
+                var before = await App.Balance("Yemeni rial");
+                App.Set(screen, "txtPhoneNumber", "1003");
+                App.Set(screen, "txtAmount", "3000");
+                App.Set(screen, "txtCode", "1234");
+                await App.Pay(screen);
                 Assert.Equal(lng.getByCode("H_1"), Ui.Messages.Last());
-                Assert.True(before - await Balance("Yemeni rial") >= 3000);
+                Assert.True(before - await App.Balance("Yemeni rial") >= 3000);
             });
         }
 
@@ -123,15 +95,15 @@ namespace PeltaVel.Tests
             Ui.Run(async () =>
             {
                 var screen = await Open("btnRequestSendInternationalTransfer");
-                var before = await Balance("Saudi riyal");
-                Set(screen, "txtReceiverName", "Khalid Omar");
-                Set(screen, "txtPhoneNumber", "966500000000");
-                Set(screen, "txtAmount", "100");
-                Pick(screen, "cmbCurrency", "3");
-                Set(screen, "txtCode", "1234");
-                await Pay(screen);
+                var before = await App.Balance("Saudi riyal");
+                App.Set(screen, "txtReceiverName", "Khalid Omar");
+                App.Set(screen, "txtPhoneNumber", "966500000000");
+                App.Set(screen, "txtAmount", "100");
+                App.Pick(screen, "cmbCurrency", "3");
+                App.Set(screen, "txtCode", "1234");
+                await App.Pay(screen);
                 Assert.Equal(lng.getByCode("H_1"), Ui.Messages.Last());
-                Assert.True(before - await Balance("Saudi riyal") >= 100);
+                Assert.True(before - await App.Balance("Saudi riyal") >= 100);
             });
         }
     
@@ -141,20 +113,20 @@ namespace PeltaVel.Tests
             Ui.Run(async () =>
             {
                 var screen = await Open("btnTransferToSadad");
-                var before = await Balance("Yemeni rial");
-                Set(screen, "txtPhoneNumber", "");
-                Set(screen, "txtAmount", "3000");
-                Set(screen, "txtCode", "1234");
+                var before = await App.Balance("Yemeni rial");
+                App.Set(screen, "txtPhoneNumber", "");
+                App.Set(screen, "txtAmount", "3000");
+                App.Set(screen, "txtCode", "1234");
                 Ui.Messages.Clear();
                 App.Find<RadButton>(screen, "btnPayment").PerformClick();
                 Assert.Equal(lng.empty, LoadData.errorProvider.GetError(App.Find<Control>(screen, "txtPhoneNumber")));
 
-                Set(screen, "txtPhoneNumber", "1003");
-                Set(screen, "txtAmount", "900000000");
+                App.Set(screen, "txtPhoneNumber", "1003");
+                App.Set(screen, "txtAmount", "900000000");
                 App.Find<RadButton>(screen, "btnPayment").PerformClick();
                 await Ui.Until(() => Ui.Messages.Count == 1);
                 Assert.Contains("balance", Ui.Messages[0]);
-                Assert.Equal(before, await Balance("Yemeni rial"));
+                Assert.Equal(before, await App.Balance("Yemeni rial"));
             });
         }
 

@@ -1,4 +1,8 @@
+using PeltaVel.Classes;
 using PeltaVel.Language;
+using System.Collections.Generic;
+using System.Globalization;
+using Telerik.WinControls.UI;
 using StandIn;
 using System;
 using System.IO;
@@ -75,6 +79,37 @@ namespace PeltaVel.Tests
             login.txtPassword.Text = password;
             login.btnLogin.PerformClick();
             await Ui.Until(() => LoadData.getDataLogin != null && usrPaymentLayout.GetInstance.Controls.OfType<usrMain>().Any());
+        }
+    
+        public static void Set(Control root, string name, string text) => Find<Control>(root, name).Text = text;
+        public static void Pick(Control root, string name, object value) => Find<RadDropDownList>(root, name).SelectedValue = value;
+
+        /// <summary>Signs in as ali, opens a part from usrMain and one of its screens by its button.</summary>
+        public static async Task<Control> Open(string part, Control menu, string viewName, string button, string screen = null)
+        {
+            Classes.Machine.GetDetails.serial_number = "ALI-PC-0001";
+            await Login("ali", "Ali@2024");
+            Find<RadButton>(usrPaymentLayout.GetInstance, part).PerformClick();
+            Find<RadToggleButton>(menu, button).PerformClick();
+            var view = Find<Control>(menu, viewName);
+            await Ui.Until(() => view.Controls.Count == 1 && view.Controls[0].Name == (screen ?? button.Replace("btn", "usr")));
+            return view.Controls[0];
+        }
+
+        /// <summary>The balance of ali's account in a currency, read back through op 23.</summary>
+        public static async Task<double> Balance(string currencyName)
+        {
+            var result = await ApiBase.GetInstance().SetData<BalanceModel>(new Dictionary<object, object> { { "AccountID", "11" }, { "PersonCode", "1234" } }, OperationType.DISPLAY_BALANCE);
+            var row = ((BalanceModel)result.resultModel).Elements.Single(e => e.CurrencyName == currencyName);
+            return double.Parse(row.Credit, NumberStyles.Any, CultureInfo.InvariantCulture) - double.Parse(row.Debit, NumberStyles.Any, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Presses the screen's pay button and waits for the question and the answer.</summary>
+        public static async Task Pay(Control screen)
+        {
+            Ui.Messages.Clear();
+            Find<RadButton>(screen, "btnPayment").PerformClick();
+            await Ui.Until(() => Ui.Messages.Count >= 2);
         }
     }
 }

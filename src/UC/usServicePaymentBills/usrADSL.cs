@@ -47,7 +47,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                         {"PersonCode",txtCode.Text }
                     };
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, (int)Enums.API.Eadsl);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, OperationType.ADSL_BILL);
                     
                     // Inputs are reset only when the call reports done. On failure they stay for a
                     // retry.

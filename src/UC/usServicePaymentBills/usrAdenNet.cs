@@ -47,7 +47,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                         {"PersonCode",txtCode.Text }
                     };
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, (int)Enums.API.EMoney);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, OperationType.ADEN_NET);
 
                     // Fields are cleared only on success, so a failed payment keeps the input for
                     // another try.

@@ -22,7 +22,7 @@ namespace PeltaVel.UC.usServicePaymentBills
         /// </summary>
         async void doPayment()
         {
-            MoodBase.StartLoading(PeltaVel.forms.frmHome.GetInstance());
+            MoodBase.StartLoading(frmHome.GetInstance());
             try
             {
                 // The parses below run only after these controls pass validation. A parse that
@@ -41,7 +41,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                     //identifiercode
                     {"PersonCode" , txtCode.Text }
                 };
-                    PeltaVel.forms.frmConfirmBox.PersonCode = txtCode.Text;
+                    frmConfirmBox.PersonCode = txtCode.Text;
                     var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, 15);
 
                     // A call that is not done leaves the inputs in place so the user can retry.
@@ -61,7 +61,7 @@ namespace PeltaVel.UC.usServicePaymentBills
             finally
             {
                 // Runs on every path, so the loading indicator never stays up.
-                MoodBase.EndLoading(PeltaVel.forms.frmHome.GetInstance());
+                MoodBase.EndLoading(frmHome.GetInstance());
             }
 
         }

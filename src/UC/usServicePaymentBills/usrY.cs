@@ -66,7 +66,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                         { "PersonCode", txtCode.Text },
                     };
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, withdrawFactoryType.fullfill_telecom_template);
+                    CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, OperationType.Y_TELECOME_BILL);
                     if (callresult.isDone)
                     {
                         // Fields clear only when isDone is true, and only the direct children of
