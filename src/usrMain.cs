@@ -19,6 +19,7 @@ namespace PeltaVel
             Name = "usrMain";
             AddPart("btnAccountServices", lng.accountservices, () => UC.usService.usServiceAccount.GetInstance());
             AddPart("btnBills", lng.bills, () => UC.usService.usServiceBills.GetInstance());
+            AddPart("btnNordelix", lng.nordelix, () => UC.usService.usServiceNordelix.GetInstance());
             Controls.Add(pnlParts);
             Controls.Add(new RadLabel { Name = "lblWelcome", Dock = DockStyle.Top, AutoSize = false, Height = 60, Font = MoodBase.GetFont(14), TextAlign = ContentAlignment.MiddleCenter, Text = LoadData.getDataLogin?.FullName });
         }

@@ -1224,6 +1224,15 @@ namespace PeltaVel.Language {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Nordelix points.
+        /// </summary>
+        public static string nordelix {
+            get {
+                return ResourceManager.GetString("nordelix", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   The text stored under key (for example "H_" + an error code, "RequestName_" + a
         ///   request id, "E_OTimeout") in the current language, or "EMPTY" when there is none.
         /// </summary>

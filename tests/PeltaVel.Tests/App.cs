@@ -87,8 +87,11 @@ namespace PeltaVel.Tests
         /// <summary>Signs in as ali, opens a part from usrMain and one of its screens by its button.</summary>
         public static async Task<Control> Open(string part, Control menu, string viewName, string button, string screen = null)
         {
-            Classes.Machine.GetDetails.serial_number = "ALI-PC-0001";
-            await Login("ali", "Ali@2024");
+            if (LoadData.getDataLogin == null)
+            {
+                Classes.Machine.GetDetails.serial_number = "ALI-PC-0001";
+                await Login("ali", "Ali@2024");
+            }
             Find<RadButton>(usrPaymentLayout.GetInstance, part).PerformClick();
             Find<RadToggleButton>(menu, button).PerformClick();
             var view = Find<Control>(menu, viewName);
@@ -110,6 +113,19 @@ namespace PeltaVel.Tests
             Ui.Messages.Clear();
             Find<RadButton>(screen, "btnPayment").PerformClick();
             await Ui.Until(() => Ui.Messages.Count >= 2);
+        }
+    
+        /// <summary>Answers the next save dialog with this file, then the "open it?" question.</summary>
+        public static void SaveAs(string file, DialogResult open)
+        {
+            Ui.OnDialog = form =>
+            {
+                // Mono's file dialog: the file name box is its editable combo box.
+                form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                form.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                return true;
+            };
+            Ui.Answer(open);
         }
     }
 }

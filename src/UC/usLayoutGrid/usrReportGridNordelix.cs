@@ -1,4 +1,4 @@
-using PeltaVel.Classes.GiftStatementResponse;
+using static PeltaVel.Classes.GiftStatementResponse;
 using System;
 using System.Collections.Generic;
 using System.Data;

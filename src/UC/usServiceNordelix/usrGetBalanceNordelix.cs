@@ -34,7 +34,7 @@ namespace PeltaVel.UC.usServiceNordelix
 
                 // No request is sent unless the code passes validation, but the overlay is still
                 // started and ended.
-                if (MoodBase.IsValidSuccess(txtCode))
+                if (MoodBase.IsValidSuccess(new Control[] { txtCode }))
                 {
                     Dictionary<dynamic, object> dictionaryTransfer = new Dictionary<dynamic, object>
                     {

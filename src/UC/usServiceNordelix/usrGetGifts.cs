@@ -45,7 +45,7 @@ namespace PeltaVel.UC.usServiceNordelix
             lstGifts.EnableGrouping = true;
             // The string must match a property of the bound elements. Groups are ordered by
             // ascending type id.
-            GroupDescriptor group1 = new GroupDescriptor(new SortDescriptor("Gift_type_id", System.ComponentModel.ListSortDirection.Ascending));
+            GroupDescriptor group1 = new GroupDescriptor(new SortDescriptor("GiftTypeID", System.ComponentModel.ListSortDirection.Ascending));
             lstGifts.GroupDescriptors.Add(group1);
             lstGifts.ViewType = ListViewType.IconsView;
             lstGifts.ItemSize = new Size(250, 150);
@@ -98,7 +98,7 @@ namespace PeltaVel.UC.usServiceNordelix
             IconListViewGroupVisualItem groupItem = e.VisualItem as IconListViewGroupVisualItem;
             if (groupItem != null)
             {
-                // The header text starts as the Gift_type_id value it groups by and is replaced
+                // The header text starts as the GiftTypeID value it groups by and is replaced
                 // here with a readable name.
                 groupItem.Text = MoodBase.GetGiftGroupName( groupItem.Text);
                 groupItem.ToggleElement.Visibility = ElementVisibility.Collapsed;

@@ -61,7 +61,7 @@ namespace PeltaVel.UC.usServiceNordelix
                     // On failure, or when isDone is false, the fields keep their values so the
                     // operator can retry. On success, every direct child text box, masked number
                     // and combo box is reset, including the note.
-                    CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryTransfer, frmConfirmBox.ProProcedure.nordelixPointsOrderTransferingJE);
+                    CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryTransfer, OperationType.GiftsTransfer);
                     // لفحص النتجية ٍTrueلاظهار الرسالة في حال كانت
                     if (callresult.isDone)
                         this.Controls.OfType<Control>().Where(w => w is myCmbBox || w is PeltaVel.CustomTools.myTextBoxClear || w is CustomTools.myMaskedNumber).ToList().ForEach(c => c.ResetText());

@@ -37,12 +37,10 @@ namespace PeltaVel.UC.usServiceNordelix
 			{
 				if (MoodBase.IsValidSuccess(new Control[] { pkrStartDate, pkrEndDate, txtCode }))
 				{
-					// A format specifier has no effect on a string, so both dates are sent exactly
-					// as the pickers' Text shows them.
 					Dictionary<object, object> accountreport = new Dictionary<object, object>
 					{
-						{"FromDate",$"{pkrStartDate.Text:yyyy/MM/dd}" },
-						{"ToDate",$"{pkrEndDate.Text:yyyy/MM/dd}" },
+						{"FromDate",$"{pkrStartDate.Value:yyyy/MM/dd}" },
+						{"ToDate",$"{pkrEndDate.Value:yyyy/MM/dd}" },
 						{"PersonCode",txtCode.Text }
 					};
 					// This is set before the call, so it keeps this code even when the request

@@ -32,7 +32,13 @@ namespace Telerik.Reporting.Processing
             if (format != "PDF")
                 throw new NotSupportedException("Only PDF rendering is available: " + format);
             var report = (Report)((InstanceReportSource)reportSource).ReportDocument;
-            return new RenderingResult { DocumentBytes = new PdfRenderer(report).Render() };
+            // PDFsharp reads the current region for the page size, which Mono refuses for a
+            // neutral culture such as "en": render under the matching specific culture.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            if (culture.IsNeutralCulture)
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(culture.Name);
+            try { return new RenderingResult { DocumentBytes = new PdfRenderer(report).Render() }; }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }
     }
 
