@@ -1233,6 +1233,78 @@ namespace PeltaVel.Language {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Reason.
+        /// </summary>
+        public static string reason {
+            get {
+                return ResourceManager.GetString("reason", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Query.
+        /// </summary>
+        public static string querytype {
+            get {
+                return ResourceManager.GetString("querytype", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Between two dates.
+        /// </summary>
+        public static string byperiod {
+            get {
+                return ResourceManager.GetString("byperiod", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to From date.
+        /// </summary>
+        public static string fromdate {
+            get {
+                return ResourceManager.GetString("fromdate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to To date.
+        /// </summary>
+        public static string todate {
+            get {
+                return ResourceManager.GetString("todate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Search.
+        /// </summary>
+        public static string query {
+            get {
+                return ResourceManager.GetString("query", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Which notice?.
+        /// </summary>
+        public static string choosenotice {
+            get {
+                return ResourceManager.GetString("choosenotice", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Records.
+        /// </summary>
+        public static string records {
+            get {
+                return ResourceManager.GetString("records", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   The text stored under key (for example "H_" + an error code, "RequestName_" + a
         ///   request id, "E_OTimeout") in the current language, or "EMPTY" when there is none.
         /// </summary>

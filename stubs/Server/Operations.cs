@@ -181,6 +181,15 @@ namespace StandIn
             };
         }
 
+        /// <summary>FromDate to the end of ToDate; an end before the start is refused.</summary>
+        private static (DateTime, DateTime) Period(JObject d)
+        {
+            var from = Json.NeedDate(d, "FromDate").Date;
+            var to = Json.NeedDate(d, "ToDate").Date;
+            if (to < from) throw new Refusal(27, "The end date is before the start date.");
+            return (from, to.AddDays(1));
+        }
+
         private JObject Balances(User u, JObject d)
         {
             var a = OwnAccount(u, d);
@@ -200,8 +209,7 @@ namespace StandIn
         {
             var a = OwnAccount(u, d);
             var currency = Json.Need(d, "CurrencyID");
-            var from = Json.NeedDate(d, "FromDate").Date;
-            var to = Json.NeedDate(d, "ToDate").Date.AddDays(1);
+            var (from, to) = Period(d);
             var entries = a.Entries.Where(e => e.CurrencyID == currency).ToList();
             var rows = Ledger(entries, from, to, true);
             return new JObject
@@ -252,8 +260,7 @@ namespace StandIn
                     list = list.Where(t => t.Number == number);
                     break;
                 case 5:
-                    var from = Json.NeedDate(d, "FromDate").Date;
-                    var to = Json.NeedDate(d, "ToDate").Date.AddDays(1);
+                    var (from, to) = Period(d);
                     list = list.Where(t => t.Date >= from && t.Date < to);
                     break;
                 default: throw new Refusal(84, "Unknown query type " + type + ".");
@@ -326,8 +333,7 @@ namespace StandIn
         private JObject PointsStatement(User u, JObject d)
         {
             NeedNordelix(u);
-            var from = Json.NeedDate(d, "FromDate").Date;
-            var to = Json.NeedDate(d, "ToDate").Date.AddDays(1);
+            var (from, to) = Period(d);
             var rows = Ledger(u.Points, from, to, false);
             return new JObject
             {

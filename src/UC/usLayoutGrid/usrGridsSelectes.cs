@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using PeltaVel.Properties;
-using LoadData;
+using static PeltaVel.LoadData;
 using PeltaVel.CustomTools;
 
 

@@ -13,7 +13,7 @@ namespace PeltaVel.UC.usLayoutGrid
     {
         private IReportDocument initReport()
         {
-            var reportBook = MoodBase.GetInstanceReport(ReportType.Account);
+            dynamic reportBook = MoodBase.GetInstanceReport(ReportType.Account);
             List<OperationElement> AccountstatementReport_ = model.ToList();
             // First() throws on an empty model. Remove drops the first element equal to that row,
             // so the report starts at the second row.
@@ -47,6 +47,33 @@ namespace PeltaVel.UC.usLayoutGrid
             reportBook.ReportParameters["CurrentDate"].Value    = DateTime.Now.ToString("yyyy/MM/dd");
 
             return reportBook;
+        }
+
+        private void btnSavePDF_Click(object sender, EventArgs e)
+        {
+            MoodBase.StartExportFile(this, initReport());
+        }
+
+        /// <summary>
+        /// Rewrites the account caption of a notice, e.g. the Arabic "account number" caption to
+        /// "to account" on a deposit notice: the caption changes only while it still begins with
+        /// word.
+        /// </summary>
+        private void getReportAfterEdit(dynamic report, string text, string word)
+        {
+            var caption = Find((ReportItemBase)report, "lbl_account_number") as TextItemBase;
+            if (caption != null && caption.Value != null && caption.Value.StartsWith(word))
+                caption.Value = text;
+        }
+
+        private static ReportItemBase Find(ReportItemBase parent, string name)
+        {
+            foreach (var item in parent.Items)
+            {
+                var found = item.Name == name ? item : Find(item, name);
+                if (found != null) return found;
+            }
+            return null;
         }
     }
 }

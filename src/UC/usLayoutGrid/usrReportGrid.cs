@@ -5,7 +5,7 @@ using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 using PeltaVel.Classes;
-using PeltaVel.Classes.AccountStatementResponseModel;
+using static PeltaVel.Classes.AccountStatementResponseModel;
 using PeltaVel.Classes.Ajel;
 using PeltaVel.Language;
 using Telerik.WinControls.UI;

@@ -44,13 +44,13 @@ namespace PeltaVel.UC.usServiceAjel
             MoodBase.StartLoading(frmHome.GetInstance());
             try
             {
-                if (MoodBase.IsValidSuccess(new Control[] { cmbCurrency, dateTimePickerStart, dateTimePickerStart, txtCode, cmbAccount }, null))
+                if (MoodBase.IsValidSuccess(new Control[] { cmbCurrency, dateTimePickerStart, dateTimePickerEnd, txtCode, cmbAccount }, null))
                 {
                     Dictionary<object, object> accountreport = new Dictionary<object, object>();
                     accountreport.Add("AccountID", cmbAccount.SelectedValue.ToString());
                     accountreport.Add("CurrencyID", cmbCurrency.SelectedValue.ToString());
-                    accountreport.Add("FromDate", String.Format("{0:yyyy/MM/dd}", dateTimePickerStart.Text));
-                    accountreport.Add("ToDate", String.Format("{0:yyyy/MM/dd}", dateTimePickerEnd.Text));
+                    accountreport.Add("FromDate", String.Format("{0:yyyy/MM/dd}", dateTimePickerStart.Value));
+                    accountreport.Add("ToDate", String.Format("{0:yyyy/MM/dd}", dateTimePickerEnd.Value));
                     accountreport.Add("PersonCode", txtCode.Text);
                     frmConfirmBox.PersonCode = txtCode.Text;
                     CallResultModel callresult = await ApiBase.GetInstance().SetData<AccountStatmentModel>(accountreport, 24);
@@ -91,7 +91,7 @@ namespace PeltaVel.UC.usServiceAjel
                                 });
                             }
                             MoodBase.LoadScreen(new usrReportGrid(statementElements.ToArray(), model),
-                                usrPaymentLayout.GetInstance);
+                                usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove);
                         }
                         else
                             MoodBase.DoMessageBox(lng.notdata, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error);

@@ -322,8 +322,7 @@ namespace Telerik.WinControls.UI
             ContentAlignment alignment = column.ShowsImage && cell.ImageAlignment != 0 ? cell.ImageAlignment : cell.TextAlignment;
             if (alignment != 0)
                 style.Alignment = (DataGridViewContentAlignment)alignment;
-            if (cell.Padding != Padding.Empty)
-                style.Padding = cell.Padding;
+            // Cell padding is left out: Mono's grid then draws no text at all.
             if (cell.TextWrap)
                 style.WrapMode = DataGridViewTriState.True;
         }
