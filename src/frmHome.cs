@@ -48,6 +48,9 @@ namespace PeltaVel
             lblNameAccount = new RadLabel { Name = "lblNameAccount", Dock = DockStyle.Left, AutoSize = false, Width = 260, ForeColor = Color.White, TextAlign = ContentAlignment.MiddleLeft };
             pnlControlSettings = new RadPanel { Name = "pnlControlSettings", Dock = DockStyle.Fill, Visible = false };
             btnAccount = new RadDropDownButton { Name = "btnAccount", Text = lng.account, Dock = DockStyle.Right, Width = 150 };
+            AddMenuItem(lng.accountsettings, () => ShowExample(SettingLayout.frmAccount.GetInstance()));
+            AddMenuItem(lng.devices, () => ShowExample(SettingLayout.frmDevice.GetInstance()));
+            AddMenuItem(lng.profile, () => ShowExample(new SettingLayout.frmProfile()));
             AddMenuItem(lng.logout, () => { UnloadExample(); MoodBase.LogOutUser(); });
             pnlControlSettings.Controls.Add(btnAccount);
             AddTool(lng.contact, () => MoodBase.LoadScreen(usrContact.GetInstance, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove, true));

@@ -64,7 +64,7 @@ namespace PeltaVel.SettingLayout
             txtName4.Text = LoadData.getDataLogin.FourthName;
 
             popEditorName.Text = LoadData.getDataLogin.FullName;
-            txtCard.Text = LoadData.getDataLogin.CardTypeID;
+            txtCard.Text = LoadData.getDataLogin.CardNumber;
             txtEmail.Text = LoadData.getDataLogin.Email;
             txtPlace.Text = LoadData.getDataLogin.CardPlaceIssue;
             txtTelephone.Text = LoadData.getDataLogin.LandLine;
@@ -76,7 +76,7 @@ namespace PeltaVel.SettingLayout
             dateTimePickerBrith.Text = LoadData.getDataLogin.DateOfBirth;
             dateTimePickerStart.Text = LoadData.getDataLogin.CardDateIssue;
             dateTimePickerEnd.Text = LoadData.getDataLogin.CardDateExpired;
-            popEditorCard.Text = LoadData.getDataLogin.CardTypeID + "[ " + LoadData.getDataLogin.CardDateIssue + " - " + LoadData.getDataLogin.CardDateExpired + " ]";
+            popEditorCard.Text = LoadData.getDataLogin.CardNumber + "[ " + LoadData.getDataLogin.CardDateIssue + " - " + LoadData.getDataLogin.CardDateExpired + " ]";
         }
         private void btnReset_Click(object sender, EventArgs e)
         {
@@ -128,11 +128,11 @@ namespace PeltaVel.SettingLayout
                                 { "ThirdName"       , txtName3.Text                     }                                 ,
                                 { "FourthName"      , txtName4.Text                     }                                 ,
                                 { "FullName"        , popEditorName.Text                }                                 ,
-                                { "CardID"          , txtCard.Text                      }                                 ,
+                                { "CardNumber"      , txtCard.Text                      }                                 ,
                                 { "Email"           , txtEmail.Text                     }                                 ,
                                 { "CardPlaceIssue"  , txtPlace.Text                     }                                 ,
                                 { "LandLine"        , txtTelephone.Text                 }                                 ,
-                                { "CardType"        , cmbCardType.SelectedValue.ToString() }                              ,
+                                { "CardTypeID"      , cmbCardType.SelectedValue.ToString() }                              ,
                                 { "CityID"          , cmbCity.SelectedValue.ToString()  }                                 ,
                                 { "StateID"         , cmbState.SelectedValue.ToString() }                                 ,
                                 { "DateOfBirth"     , dateTimePickerBrith.Text          }                                 ,
@@ -143,10 +143,10 @@ namespace PeltaVel.SettingLayout
                 Dictionary<object, object> onlyChange = new Dictionary<object, object>();
                 var pro = typeof(LoginResponseData);
                 // Values are compared as strings, so null and "" count as equal and never register
-                // as a change. Only keys that match a LoginResponseData property name take part,
+                // as a change. Only keys that match a LoginResponseData field name take part,
                 // and UserName always equals the stored value, so it is never sent. For example, a
                 // stored Email "x@y" with the box still holding "x@y" is skipped.
-                foreach (var t in pro.GetProperties())
+                foreach (var t in pro.GetFields())
                     if (dictionary.ContainsKey(t.Name))
                         if (dictionary[t.Name] + "" != t.GetValue(LoadData.getDataLogin) + "")
                             onlyChange.Add(t.Name, dictionary[t.Name]);
@@ -173,7 +173,7 @@ namespace PeltaVel.SettingLayout
                 var response      = await ApiBase.GetInstance().EditOperation(onlyChange, 1);
                 var callresult    = response;
                 if (callresult.isDone)
-                    foreach (var t in pro.GetProperties())
+                    foreach (var t in pro.GetFields())
                         if (dictionary.ContainsKey(t.Name))
                             if (dictionary[t.Name] + "" != t.GetValue(LoadData.getDataLogin) + "")
                             {

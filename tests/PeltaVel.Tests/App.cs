@@ -50,7 +50,8 @@ namespace PeltaVel.Tests
             });
         }
 
-        /// <summary>Logs out and clears the message log, so each test starts on usrLogin.</summary>
+        /// <summary>Logs out, clears the message log and starts the stand-in server again from its
+        /// seed data, so each test starts on usrLogin with the same users.</summary>
         public static void Reset()
         {
             Start();
@@ -64,6 +65,9 @@ namespace PeltaVel.Tests
                 frmHome.GetInstance().UnloadExample();
                 Ui.Messages.Clear();
             });
+            Server.Stop();
+            Server = new StandInServer(Server.Prefix);
+            Server.Start();
         }
 
         public static T Find<T>(Control root, string name) where T : Control
@@ -115,6 +119,17 @@ namespace PeltaVel.Tests
             await Ui.Until(() => Ui.Messages.Count >= 2);
         }
     
+        /// <summary>Answers the next frmConfirmBox with this personal code.</summary>
+        public static void Confirm(string personCode)
+        {
+            Ui.OnDialog = form =>
+            {
+                Set(form, "txtPersonCode", personCode);
+                Find<RadButton>(form, "btnOk").PerformClick();
+                return true;
+            };
+        }
+
         /// <summary>Answers the next save dialog with this file, then the "open it?" question.</summary>
         public static void SaveAs(string file, DialogResult open)
         {

@@ -114,20 +114,20 @@ namespace PeltaVel.SettingLayout.LayoutAccount
                         // "new_Password".
                         paramChange.Add("old_" + Tag.ToString(), txtWriteOld.Text);
                         paramChange.Add("new_" + Tag.ToString(), txtWriteNew.Text);
-                        operationType = (int)OperationType.ChangePass;
+                        operationType = (int)OperationType.CHANGE_PASSWORD;
                         break;
                     case ("UserName"):
                         // Only the first box is sent for a user name change.
                         paramChange.Add("UserName", txtWriteOld.Text);
-                        operationType = (int)OperationType.ChangeUserName;
+                        operationType = (int)OperationType.CHANGE_MOBILE_NUMBER;
                         break;
                     case ("PersonCode"):
                         paramChange.Add("old_" + Tag.ToString(), txtWriteOld.Text);
                         paramChange.Add("new_" + Tag.ToString(), txtWriteNew.Text);
-                        operationType = (int)OperationType.ChangePersonCode;
+                        operationType = (int)OperationType.CHANGE_PERSON_CODE;
                         break;
                     case ("Balance"):
-                        operationType = (int)OperationType.Balance;
+                        operationType = (int)OperationType.DISPLAY_BALANCE;
                         paramChange.Add("AccountID", cmbAccount.SelectedValue.ToString());
                         break;
                 }

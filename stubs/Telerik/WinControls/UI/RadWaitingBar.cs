@@ -21,9 +21,21 @@ namespace Telerik.WinControls.UI
             get { return associatedControl; }
             set
             {
+                if (associatedControl != null)
+                    associatedControl.HandleDestroyed -= Detach;
                 associatedControl = value;
                 Parent = value;
+                if (value != null)
+                    value.HandleDestroyed += Detach;
             }
+        }
+
+        // The bar outlives the control it waits over: it leaves that control when it goes away,
+        // rather than being disposed with it.
+        private void Detach(object sender, System.EventArgs e)
+        {
+            if (Parent == sender)
+                Parent = null;
         }
 
         public void StartWaiting()
