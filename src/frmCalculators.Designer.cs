@@ -13,7 +13,7 @@ namespace PeltaVel
 
         public static frmCalculators GetInstance()
         {
-            if (instance == null) instance = new frmCalculators();
+            if (instance == null || instance.IsDisposed) instance = new frmCalculators();
 
             return instance;
         }

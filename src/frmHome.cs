@@ -53,8 +53,10 @@ namespace PeltaVel
             AddMenuItem(lng.profile, () => ShowExample(new SettingLayout.frmProfile()));
             AddMenuItem(lng.logout, () => { UnloadExample(); MoodBase.LogOutUser(); });
             pnlControlSettings.Controls.Add(btnAccount);
-            AddTool(lng.contact, () => MoodBase.LoadScreen(usrContact.GetInstance, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove, true));
-            AddTool(lng.back, () => MoodBase.UnloadLayout());
+            AddTool("btnCalculator", lng.calculator, () => ShowExample(frmCalculators.GetInstance()));
+            AddTool("btnUpdateData", lng.updatedata, () => ShowExample(frmUpdateData.GetInstance()));
+            AddTool("btnContact", lng.contact, () => MoodBase.LoadScreen(usrContact.GetInstance, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove, true));
+            AddTool("btnBack", lng.back, () => MoodBase.UnloadLayout());
             pnlTop.Controls.Add(pnlControlSettings);
             pnlTop.Controls.Add(lblNameAccount);
             pnlTop.Controls.Add(btnIsActive);
@@ -63,9 +65,9 @@ namespace PeltaVel
             Controls.Add(pnlTop);
         }
 
-        private void AddTool(string text, Action action)
+        private void AddTool(string name, string text, Action action)
         {
-            var button = new myButtons { Text = text, Dock = DockStyle.Right, Width = 120 };
+            var button = new myButtons { Name = name, Text = text, Dock = DockStyle.Right, Width = 120 };
             button.Click += (s, e) => action();
             pnlControlSettings.Controls.Add(button);
         }

@@ -170,7 +170,7 @@ namespace PeltaVel
             {
                 var api = ApiBase.GetInstance();
                 var urlDirectory = "getDirectory";
-                var callresult = await api.PostAPI<PeltaVel.Classes.DirectoryResponseModel>(urlDirectory, new DirectoryRequest { DirType = 0, VersionNumber = 0 });
+                var callresult = await api.PostAPIFC<PeltaVel.Classes.DirectoryResponseModel>(urlDirectory, new DirectoryRequest { DirType = 0, VersionNumber = 0 });
                 if (callresult.isDone)
                 {
                     dynamic result = callresult.resultModel.Data;

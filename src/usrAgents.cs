@@ -194,7 +194,7 @@ namespace PeltaVel
             // Clearing the text keeps a city from the previous state from staying shown.
             cmbCityIn.Text = "";
             //تصفية الحقل المعني
-            MoodBase.RefrishFilter(gridViewAgentIn, new List<FiltersGrid> { new FiltersGrid(cmbStateIn, new List<string> { "CityName", "StateName", "CountryName" }, "CountryName", "1"), new FiltersGrid(cmbStateIn, new List<string> { "CityName", "StateName" }, "StateName", cmbStateIn.SelectedValue + "") }, FilterOperator.IsEqualTo);
+            MoodBase.RefrishFilter(gridViewAgentIn, new List<FiltersGrid> { new FiltersGrid(cmbStateIn, new List<string> { "CityName", "StateName" }, "StateName", cmbStateIn.SelectedValue + "") }, FilterOperator.IsEqualTo);
         }
         private void cmbCountryOut_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
         {

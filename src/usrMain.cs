@@ -21,6 +21,8 @@ namespace PeltaVel
             AddPart("btnBills", lng.bills, () => UC.usService.usServiceBills.GetInstance());
             AddPart("btnNordelix", lng.nordelix, () => UC.usService.usServiceNordelix.GetInstance());
             AddPart("btnRecords", lng.records, () => UC.usService.usReport.GetInstance());
+            AddPart("btnBranches", lng.Branches, () => usrBranches.GetInstance);
+            AddPart("btnAgents", lng.Agents, () => usrAgents.GetInstance);
             Controls.Add(pnlParts);
             Controls.Add(new RadLabel { Name = "lblWelcome", Dock = DockStyle.Top, AutoSize = false, Height = 60, Font = MoodBase.GetFont(14), TextAlign = ContentAlignment.MiddleCenter, Text = LoadData.getDataLogin?.FullName });
         }

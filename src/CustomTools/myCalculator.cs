@@ -57,17 +57,9 @@ namespace PeltaVel.CustomTools
         }
 
         /// <summary>
-        /// The number shown.
-        /// </summary>
-        public string Display
-        {
-            get { return display.Text; }
-        }
-
-        /// <summary>
         /// Acts as pressing the key with the given caption ("0"-"9", ".", "+", "-", "x", "/", "=", "C").
         /// </summary>
-        public void Press(string key)
+        private void Press(string key)
         {
             if (key == "C")
                 Clear();
