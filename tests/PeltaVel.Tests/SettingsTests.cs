@@ -64,7 +64,7 @@ namespace PeltaVel.Tests
                 Fill(tab, "Ali@2024", "Ali@2025", "Ali@2025");
                 App.Confirm("1234");
                 await Change(tab);
-                Assert.Null(LoadData.getDataLogin);
+                await Ui.Until(() => LoadData.getDataLogin == null);
                 await App.Login("ali", "Ali@2025");
             });
         }
@@ -77,7 +77,7 @@ namespace PeltaVel.Tests
                 var tab = await Tab("btnChangePersonCode");
                 Fill(tab, "1234", "9876", "9876");
                 await Change(tab);
-                Assert.Null(LoadData.getDataLogin);
+                await Ui.Until(() => LoadData.getDataLogin == null);
                 await App.Login("ali", "Ali@2024");
                 var balance = new Dictionary<object, object> { { "AccountID", "11" }, { "PersonCode", "1234" } };
                 Assert.False((await ApiBase.GetInstance().SetData<Classes.BalanceModel>(balance, Classes.OperationType.DISPLAY_BALANCE)).isDone);
@@ -95,7 +95,7 @@ namespace PeltaVel.Tests
                 Fill(tab, "777100201", "777100201", "777100201");
                 App.Confirm("1234");
                 await Change(tab);
-                Assert.Null(LoadData.getDataLogin);
+                await Ui.Until(() => LoadData.getDataLogin == null);
                 await App.Login("777100201", "Ali@2024");
             });
         }

@@ -72,6 +72,8 @@ namespace PeltaVel.Tests
                 if (DateTime.Now > end) throw new TimeoutException("condition not met; messages: " + string.Join(" | ", Messages));
                 await Task.Delay(30);
             }
+            // Lets the work queued behind the awaited event (e.g. after a message box closes) run.
+            await Task.Delay(150);
         }
 
         static void AnswerDialogs()
