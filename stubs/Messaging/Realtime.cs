@@ -12,14 +12,11 @@ namespace Messaging
 
         public string Mobile { get; private set; }
         public string App { get; private set; }
-        public DateTime? LoggedInAt { get; private set; }
-        public bool IsLoggedIn { get { return LoggedInAt.HasValue; } }
 
         public void Login(string mobile, string app)
         {
             Mobile = mobile;
             App = app;
-            LoggedInAt = DateTime.Now;
         }
     }
 }
