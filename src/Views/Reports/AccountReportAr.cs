@@ -1,5 +1,6 @@
 using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
+using static PeltaVel.Views.Reports.ReportCells;
 
 namespace PeltaVel.Views.Reports
 {
@@ -73,21 +74,6 @@ namespace PeltaVel.Views.Reports
                 this.ReportParameters.Add(new ReportParameter { Name = name });
             this.Width = Unit.Cm(15.92D);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
-        }
-
-        private static Telerik.Reporting.TextBox Cell(string name, string value, double x, double y, double width, double height, HorizontalAlign align, double points)
-        {
-            var textBox = new Telerik.Reporting.TextBox();
-            textBox.Name = name;
-            textBox.Value = value;
-            textBox.Location = new PointU(Unit.Cm(x), Unit.Cm(y));
-            textBox.Size = new SizeU(Unit.Cm(width), Unit.Cm(height));
-            textBox.Style.Font.Name = "Arial";
-            textBox.Style.Font.Bold = points > 8D || value.StartsWith("= Parameters");
-            textBox.Style.Font.Size = Unit.Point(points);
-            textBox.Style.TextAlign = align;
-            textBox.Style.VerticalAlign = VerticalAlign.Middle;
-            return textBox;
         }
 
         /// <summary>Its DataSource takes the statement rows (OperationElement).</summary>
