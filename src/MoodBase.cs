@@ -76,7 +76,7 @@ namespace PeltaVel
       try
       {
         WebRequest request = WebRequest.Create(Properties.Settings.Default.VersionAddress);
-        request.Timeout = 8;
+        request.Timeout = 8000;
         using (HttpWebResponse response = (HttpWebResponse)await request.GetResponseAsync())
         {
           using (Stream dataStream = response.GetResponseStream())
