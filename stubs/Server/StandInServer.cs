@@ -388,6 +388,7 @@ namespace StandIn
             sessions[token] = new Session { User = u, Device = d };
             var o = new JObject { ["UserName"] = u.UserName };
             foreach (var f in User.ProfileFields) o[f] = u.P(f);
+            o["Email"] = u.P("Email") ?? "";   // the client takes "" as "no e-mail"
             o["FullName"] = u.FullName;
             o["Accounts"] = new JArray(accounts.Where(a => a.Owner == u.UserName)
                 .Select(a => new JObject { ["ID"] = a.ID, ["Number"] = a.Number, ["Name"] = a.Name }));
@@ -553,7 +554,7 @@ namespace StandIn
                     target.Description = Json.Str(d, "Description") ?? "";
                     return Ok("The device description is saved.");
                 case 7:
-                    target.IsDisable = !Json.Bool(d, "Enable");
+                    target.IsDisable = Json.Bool(d, "Enable");   // frmDevice sends Enable = the blocked state wanted
                     if (target.IsDisable) EndSessions(x => x.Device == target);
                     return Ok(target.IsDisable ? "The device is blocked." : "The device is allowed again.");
                 case 8:

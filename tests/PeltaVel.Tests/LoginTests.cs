@@ -116,18 +116,23 @@ namespace PeltaVel.Tests
         }
 
         [Fact]
-        public void Contact_SendsTheMessageToTheHelpDesk()
+        public void Contact_AUserWithoutEmailGivesOne_AndTheMessageReachesTheHelpDesk()
         {
             Ui.Run(async () =>
             {
-                Classes.Machine.GetDetails.serial_number = "ALI-PC-0001";
-                await App.Login("ali", "Ali@2024");
+                Classes.Machine.GetDetails.serial_number = "SARA-PC-0001";
+                await App.Login("sara", "Sara@2024");
                 var contact = usrContact.GetInstance;
                 MoodBase.LoadScreen(contact, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove, true);
+                Assert.True(contact.txtEmail.Visible);
+                contact.txtEmail.Text = "sara@example";
                 contact.txtMessage.Text = "Where is my card?";
                 contact.btnSend.PerformClick();
+                Assert.Equal(lng.emailnamecharerror, LoadData.errorProvider.GetError(contact.txtEmail));
+                contact.txtEmail.Text = "sara@example.test";
+                contact.btnSend.PerformClick();
                 await Ui.Until(() => contact.txtMessage.Text == "");
-                Assert.Contains(App.Server.HelpMessages, m => m.StartsWith("ali") && m.EndsWith("Where is my card?"));
+                Assert.Contains("sara (sara@example.test): Where is my card?", App.Server.HelpMessages);
             });
         }
     }

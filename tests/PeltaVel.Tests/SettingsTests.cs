@@ -18,11 +18,14 @@ namespace PeltaVel.Tests
         static void Menu(string text) =>
             App.Find<RadDropDownButton>(frmHome.GetInstance(), "btnAccount").Items.First(i => i.Text == text).PerformClick();
 
-        /// <summary>Signs in as ali and opens a tab of frmAccount from the account menu.</summary>
+        /// <summary>Signs in as ali unless someone is, and opens a tab of frmAccount from the account menu.</summary>
         static async Task<usrChangePassword> Tab(string button)
         {
-            Classes.Machine.GetDetails.serial_number = "ALI-PC-0001";
-            await App.Login("ali", "Ali@2024");
+            if (LoadData.getDataLogin == null)
+            {
+                Classes.Machine.GetDetails.serial_number = "ALI-PC-0001";
+                await App.Login("ali", "Ali@2024");
+            }
             Menu(lng.accountsettings);
             var form = frmAccount.GetInstance();
             App.Find<RadToggleButton>(form, button).PerformClick();
@@ -101,18 +104,25 @@ namespace PeltaVel.Tests
         }
 
         [Fact]
-        public void DisplayBalance_ListsTheServersFigures()
+        public void DisplayBalance_ListsTheServersFiguresOfEachAccount()
         {
             Ui.Run(async () =>
             {
+                Classes.Machine.GetDetails.serial_number = "SARA-PC-0001";
+                await App.Login("sara", "Sara@2024");
                 var tab = await Tab("btnDisplayBalance");
-                tab.cmbAccount.SelectedIndex = 0;
-                App.Confirm("1234");
-                tab.btnDoChange.PerformClick();
-                await Ui.Until(() => tab.lstBalance.Items.Count > 0);
-                var columns = tab.lstBalance.Columns.Cast<ListViewDetailColumn>().Select(c => c.Name).ToList();
-                var rial = tab.lstBalance.Items.Cast<ListViewDataItem>().Single(i => i[columns[0]] + "" == "Yemeni rial");
-                Assert.Equal(await App.Balance("Yemeni rial"), double.Parse((rial[columns[2]] + "").Replace(",", "")));
+                Assert.True(tab.cmbAccount.Visible);
+                foreach (var (account, figure) in new[] { (0, 800000), (1, 300000) })
+                {
+                    tab.cmbAccount.SelectedIndex = account;
+                    tab.lstBalance.Items.Clear();
+                    App.Confirm("5678");
+                    tab.btnDoChange.PerformClick();
+                    await Ui.Until(() => tab.lstBalance.Items.Count > 0);
+                    var columns = tab.lstBalance.Columns.Cast<ListViewDetailColumn>().Select(c => c.Name).ToList();
+                    var rial = tab.lstBalance.Items.Cast<ListViewDataItem>().Single(i => i[columns[0]] + "" == "Yemeni rial");
+                    Assert.Equal(figure, double.Parse((rial[columns[2]] + "").Replace(",", "")));
+                }
             });
         }
 
@@ -135,37 +145,72 @@ namespace PeltaVel.Tests
             });
         }
 
+        /// <summary>Signs in as sara on her main device and picks her laptop in frmDevice.</summary>
+        static async Task<frmDevice> Laptop()
+        {
+            Classes.Machine.GetDetails.serial_number = "SARA-PC-0001";
+            await App.Login("sara", "Sara@2024");
+            Menu(lng.devices);
+            var form = frmDevice.GetInstance();
+            var list = App.Find<RadListView>(form, "lstDevices");
+            await Ui.Until(() => list.Items.Count == 2);
+            var laptop = list.Items.Cast<ListViewDataItem>().Single(i => ((Classes.PersonDeviceModel)i.Tag).SerialNumber == "SARA-LAPTOP-02");
+            list.SelectedItem = laptop;
+            typeof(frmDevice).GetMethod("lstDevices_ItemMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { list, new ListViewItemEventArgs(laptop) });
+            return form;
+        }
+
+        static async Task Click(frmDevice form, string handler)
+        {
+            App.Confirm("5678");
+            Ui.Messages.Clear();
+            typeof(frmDevice).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+            await Ui.Until(() => Ui.Messages.Count == 1);
+        }
+
         [Fact]
         public void Devices_DescriptionIsSavedAndASecondDeviceMadeMain()
         {
             Ui.Run(async () =>
             {
-                Classes.Machine.GetDetails.serial_number = "SARA-PC-0001";
-                await App.Login("sara", "Sara@2024");
-                Menu(lng.devices);
-                var form = frmDevice.GetInstance();
-                var list = App.Find<RadListView>(form, "lstDevices");
-                await Ui.Until(() => list.Items.Count == 2);
-                var laptop = list.Items.Cast<ListViewDataItem>().Single(i => ((Classes.PersonDeviceModel)i.Tag).SerialNumber == "SARA-LAPTOP-02");
-                list.SelectedItem = laptop;
-                typeof(frmDevice).GetMethod("lstDevices_ItemMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { list, new ListViewItemEventArgs(laptop) });
-
+                var form = await Laptop();
                 App.Set(form, "txtDescription", "Travel laptop");
                 App.Confirm("5678");
                 Ui.Messages.Clear();
                 App.Find<RadButton>(form, "btnSaveDescription").PerformClick();
                 await Ui.Until(() => Ui.Messages.Count == 1);
-
-                App.Confirm("5678");
-                Ui.Messages.Clear();
-                typeof(frmDevice).GetMethod("chkIsMain_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
-                await Ui.Until(() => Ui.Messages.Count == 1);
+                await Click(form, "chkIsMain_Click");
 
                 MoodBase.LogOutUser();
                 await App.Login("sara", "Sara@2024");
                 var device = LoadData.getDataLogin.Devices.Single(d => d.SerialNumber == "SARA-LAPTOP-02");
                 Assert.Equal("Travel laptop", device.Description);
                 Assert.True(device.IsMain);
+            });
+        }
+
+        [Fact]
+        public void Devices_OneClickBlocksTheDevice_TheNextAllowsIt()
+        {
+            Ui.Run(async () =>
+            {
+                foreach (var blocked in new[] { true, false })
+                {
+                    var form = await Laptop();
+                    await Click(form, "chkIsDisable_Click");
+                    Assert.Equal(blocked, App.Find<RadCheckBox>(form, "chkIsDisable").Checked);
+                    MoodBase.LogOutUser();
+                    frmHome.GetInstance().UnloadExample();
+                    Classes.Machine.GetDetails.serial_number = "SARA-LAPTOP-02";
+                    usrLogin.GetInstance().txtUserName.Text = "sara";
+                    usrLogin.GetInstance().txtPassword.Text = "Sara@2024";
+                    Ui.Messages.Clear();
+                    usrLogin.GetInstance().btnLogin.PerformClick();
+                    await Ui.Until(() => Ui.Messages.Count > 0 || LoadData.getDataLogin != null);
+                    Assert.Equal(blocked, LoadData.getDataLogin == null);
+                    Assert.Equal(blocked, Ui.Messages.Any(m => m.Contains("blocked")));
+                    if (!blocked) MoodBase.LogOutUser();
+                }
             });
         }
 
