@@ -90,18 +90,19 @@ namespace PeltaVel.Tests
         }
 
         [Fact]
-        public void InternationalTransfer_MovesTheAmount()
+        public void InternationalTransfer_KeepsTheReceiversNameAndMovesTheAmount()
         {
             Ui.Run(async () =>
             {
                 var screen = await Open("btnRequestSendInternationalTransfer");
                 var before = await App.Balance("Saudi riyal");
-                App.Set(screen, "txtReceiverName", "Khalid Omar");
+                App.Type(screen, "txtReceiverName", "Ahmed Yahya");
                 App.Set(screen, "txtPhoneNumber", "966500000000");
                 App.Set(screen, "txtAmount", "100");
                 App.Pick(screen, "cmbCurrency", "3");
                 App.Set(screen, "txtCode", "1234");
                 await App.Pay(screen);
+                Assert.Contains(" for Ahmed Yahya ", Ui.Messages.First());
                 Assert.Equal(lng.getByCode("H_1"), Ui.Messages.Last());
                 Assert.True(before - await App.Balance("Saudi riyal") >= 100);
             });

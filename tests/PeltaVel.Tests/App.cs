@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
@@ -86,6 +87,19 @@ namespace PeltaVel.Tests
         }
     
         public static void Set(Control root, string name, string text) => Find<Control>(root, name).Text = text;
+
+        /// <summary>Types the text key by key, through the field's key filters.</summary>
+        public static void Type(Control root, string name, string text)
+        {
+            var box = Find<Control>(root, name);
+            box.Text = "";
+            foreach (var c in text)
+            {
+                var key = new KeyPressEventArgs(c);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { key });
+                if (!key.Handled) box.Text += c;
+            }
+        }
         public static void Pick(Control root, string name, object value) => Find<RadDropDownList>(root, name).SelectedValue = value;
 
         /// <summary>Signs in as ali, opens a part from usrMain and one of its screens by its button.</summary>

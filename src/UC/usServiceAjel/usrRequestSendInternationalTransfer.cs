@@ -17,7 +17,7 @@ namespace PeltaVel.UC.usServiceAjel
     public class usrRequestSendInternationalTransfer : usrParentPayment
     {
         protected myCmbBox cmbCountry = new myCmbBox { Name = "cmbCountry", DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList };
-        protected myTextBoxClear txtReceiverName = new myTextBoxClear { Name = "txtReceiverName", Tag = "Name" };
+        protected myTextBoxClear txtReceiverName = new myTextBoxClear { Name = "txtReceiverName", Tag = "" };
         protected myCmbBox cmbCurrency = new myCmbBox { Name = "cmbCurrency", DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList };
         protected myCmbBox cmbPurpose = new myCmbBox { Name = "cmbPurpose", DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList };
         protected myTextBoxClear txtNote = new myTextBoxClear { Name = "txtNote", Tag = "note" };

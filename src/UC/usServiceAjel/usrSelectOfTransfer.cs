@@ -23,8 +23,8 @@ namespace PeltaVel.UC.usServiceAjel
         protected myCmbBox cmbAccount = new myCmbBox { Name = "cmbAccount", DropDownStyle = RadDropDownStyle.DropDownList };
         protected myCmbBox cmbQueryType = new myCmbBox { Name = "cmbQueryType", DropDownStyle = RadDropDownStyle.DropDownList };
         protected myTextBoxClear txtTransferNumber = new myTextBoxClear { Name = "txtTransferNumber", Tag = "TransferNumber" };
-        protected myDatePicker dateTimePickerStart = new myDatePicker { Name = "dateTimePickerStart" };
-        protected myDatePicker dateTimePickerEnd = new myDatePicker { Name = "dateTimePickerEnd" };
+        protected myDatePicker dateTimePickerStart = new myDatePicker { Name = "dateTimePickerStart", Format = DateTimePickerFormat.Custom };
+        protected myDatePicker dateTimePickerEnd = new myDatePicker { Name = "dateTimePickerEnd", Format = DateTimePickerFormat.Custom };
         protected myTextBoxClear txtCode = new myTextBoxClear { Name = "txtCode", Tag = "PersonCode", UseSystemPasswordChar = true };
         protected myButtons btnQuery = new myButtons { Name = "btnQuery", Text = lng.query };
         private int row;
