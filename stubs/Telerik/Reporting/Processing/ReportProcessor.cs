@@ -74,6 +74,9 @@ namespace Telerik.Reporting.Processing
             graphics.Dispose();
             using (var stream = new MemoryStream())
             {
+                // Uncompressed: the streams PDFsharp compresses under Mono fail their zlib check.
+                document.Options.NoCompression = true;
+                document.Options.CompressContentStreams = false;
                 document.Save(stream, false);
                 return stream.ToArray();
             }

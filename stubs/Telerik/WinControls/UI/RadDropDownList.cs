@@ -135,6 +135,13 @@ namespace Telerik.WinControls.UI
             int index = Items.IndexOf(item);
             if (index >= 0)
                 RefreshItem(index);
+            // The box keeps the text the selected item had when it was selected: show the new one.
+            if (index >= 0 && index == SelectedIndex)
+            {
+                if (base.DropDownStyle != ComboBoxStyle.DropDownList)
+                    base.Text = item.Text;
+                Invalidate();
+            }
         }
 
         internal void InsertNative(int index, RadListDataItem item)

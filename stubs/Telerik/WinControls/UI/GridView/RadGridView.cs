@@ -281,6 +281,9 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        // Drawn for an empty image cell: Mono draws a broken-image cross for none.
+        private static readonly Image NoImage = new Bitmap(1, 1);
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
@@ -305,7 +308,7 @@ namespace Telerik.WinControls.UI
                 cell.Text = Convert.ToString(value);
             RaiseCellFormatting(cell);
             if (e.RowIndex >= 0)
-                value = column.ShowsImage ? column.DisplayValue(cell.RowInfo) as Image : (object)cell.Text;
+                value = column.ShowsImage ? column.DisplayValue(cell.RowInfo) as Image ?? NoImage : (object)cell.Text;
             e.Value = value;
             e.FormattingApplied = true;
             ApplyStyle(cell, column, e.CellStyle);
