@@ -31,7 +31,7 @@ namespace PeltaVel.Tests
         static string PdfText(string file)
         {
             using (var pdf = PdfDocument.Open(file))
-                return string.Join(" ", pdf.GetPages().Select(p => p.Text));
+                return string.Join(" ", pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
         }
 
         static async Task<Control> AskStatement(DateTime from, DateTime to, string code)

@@ -30,7 +30,7 @@ namespace Telerik.Reporting
 
     public class TextBox : TextItemBase
     {
-        public bool TextWrap { get; set; }
+        public bool TextWrap { get; set; } = true;
     }
 
     public class HtmlTextBox : ReportItem

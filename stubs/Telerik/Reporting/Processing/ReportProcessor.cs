@@ -1,6 +1,7 @@
 // Stand-in for Telerik Reporting's ReportProcessor and RenderingResult (Telerik.Reporting.Processing): a plain PDF renderer written with PDFsharp.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.IO;
@@ -100,38 +101,107 @@ namespace Telerik.Reporting.Processing
             return source is IEnumerable rows && !(source is string) ? rows : null;
         }
 
+        /// <summary>
+        /// Lays out and draws one band. As in Telerik, a text box wraps its text within its width
+        /// (TextWrap) and grows downward when the lines need more height (CanGrow); the items
+        /// below it move down by that growth, and the band grows to hold them.
+        /// </summary>
         private void DrawSection(ReportSectionBase section, object row)
         {
+            var items = section.Items.OfType<ReportItem>().OrderBy(i => i.Location.Y.Points).ToList();
+            var lines = items.ToDictionary(i => i, i => Lines(Text(i, row), i));
+            var tops = new Dictionary<ReportItem, double>();
+            var heights = new Dictionary<ReportItem, double>();
             double height = section.Height.Points;
+            foreach (var item in items)
+            {
+                double y = item.Location.Y.Points, h = item.Size.Height.Points;
+                double shift = items.TakeWhile(o => o != item).Where(o => o.Location.Y.Points + o.Size.Height.Points <= y)
+                                    .Select(o => tops[o] + heights[o] - o.Location.Y.Points - o.Size.Height.Points).DefaultIfEmpty(0).Max();
+                tops[item] = y + Math.Max(0, shift);
+                heights[item] = Math.Max(h, lines[item].Count * LineHeight(item.Style));
+                height = Math.Max(height, tops[item] + heights[item]);
+            }
             if (top + height > bottom && top > marginTop)
                 NewPage();
-            foreach (var item in section.Items.OfType<ReportItem>())
+            foreach (var item in items)
             {
-                var rect = new XRect(left + item.Location.X.Points, top + item.Location.Y.Points,
-                                     item.Size.Width.Points, item.Size.Height.Points);
+                var rect = new XRect(left + item.Location.X.Points, top + tops[item], item.Size.Width.Points, heights[item]);
                 if (item is Shape)
-                {
                     graphics.DrawLine(XPens.Black, rect.Left, rect.Top + rect.Height / 2, rect.Right, rect.Top + rect.Height / 2);
-                    continue;
-                }
-                string text;
-                if (item is TextItemBase textItem)
-                    text = Evaluate(textItem.Value, row, textItem.Culture);
-                else if (item is HtmlTextBox htmlItem)
-                    text = WebUtility.HtmlDecode(Regex.Replace(Evaluate(htmlItem.Value, row, htmlItem.Culture), "<[^>]*>", " "));
-                else
-                    continue;
-                text = Regex.Replace(text, @"\s+", " ").Trim();
-                if (text.Length > 0)
-                    DrawText(text, item.Style, rect);
+                else if (lines[item].Count > 0)
+                    DrawLines(lines[item], item.Style, rect);
             }
             top += height;
         }
 
-        private void DrawText(string text, Style style, XRect rect)
+        /// <summary>The item's text with its expressions filled in, or null for an item without text.</summary>
+        private string Text(ReportItem item, object row)
+        {
+            string text;
+            if (item is TextItemBase textItem)
+                text = Evaluate(textItem.Value, row, textItem.Culture);
+            else if (item is HtmlTextBox htmlItem)
+                text = WebUtility.HtmlDecode(Regex.Replace(Evaluate(htmlItem.Value, row, htmlItem.Culture), "<[^>]*>", " "));
+            else
+                return null;
+            return Regex.Replace(text, @"\s+", " ").Trim();
+        }
+
+        private static XFont Font(Style style)
         {
             double size = style.Font.Size.Points > 0 ? style.Font.Size.Points : 10;
-            var font = new XFont(style.Font.Name ?? "Arial", size, style.Font.Bold ? XFontStyleEx.Bold : XFontStyleEx.Regular);
+            return new XFont(style.Font.Name ?? "Arial", size, style.Font.Bold ? XFontStyleEx.Bold : XFontStyleEx.Regular);
+        }
+
+        private static double LineHeight(Style style) => Font(style).GetHeight();
+
+        /// <summary>
+        /// The text's lines: none for no text; one, when the item is a text box with TextWrap off;
+        /// else broken at spaces to fit the item's width, a word wider than that where it no longer fits.
+        /// </summary>
+        private List<string> Lines(string text, ReportItem item)
+        {
+            var lines = new List<string>();
+            if (string.IsNullOrEmpty(text))
+                return lines;
+            if (item is TextBox textBox && !textBox.TextWrap)
+            {
+                lines.Add(text);
+                return lines;
+            }
+            var font = Font(item.Style);
+            double width = item.Size.Width.Points;
+            Func<string, bool> fits = t => graphics.MeasureString(t, font).Width <= width;
+            string line = "";
+            foreach (string word in text.Split(' '))
+            {
+                string joined = line.Length == 0 ? word : line + " " + word;
+                if (fits(joined))
+                {
+                    line = joined;
+                    continue;
+                }
+                if (line.Length > 0)
+                    lines.Add(line);
+                line = word;
+                while (line.Length > 1 && !fits(line))
+                {
+                    int count = line.Length - 1;
+                    while (count > 1 && !fits(line.Substring(0, count)))
+                        count--;
+                    lines.Add(line.Substring(0, count));
+                    line = line.Substring(count);
+                }
+            }
+            lines.Add(line);
+            return lines;
+        }
+
+        /// <summary>Draws the lines one under another, the block centred in the box's height.</summary>
+        private void DrawLines(List<string> lines, Style style, XRect rect)
+        {
+            var font = Font(style);
             var brush = style.Color.IsEmpty ? XBrushes.Black : new XSolidBrush(XColor.FromArgb(style.Color.ToArgb()));
             var format = new XStringFormat
             {
@@ -139,7 +209,13 @@ namespace Telerik.Reporting.Processing
                           : style.TextAlign == HorizontalAlign.Center ? XStringAlignment.Center : XStringAlignment.Near,
                 LineAlignment = XLineAlignment.Center,
             };
-            graphics.DrawString(text, font, brush, rect, format);
+            double lineHeight = font.GetHeight();
+            double y = rect.Top + (rect.Height - lines.Count * lineHeight) / 2;
+            foreach (string line in lines)
+            {
+                graphics.DrawString(line, font, brush, new XRect(rect.Left, y, rect.Width, lineHeight), format);
+                y += lineHeight;
+            }
         }
 
         /// <summary>

@@ -159,6 +159,19 @@ namespace Telerik.WinControls.UI
             base.Items.Clear();
         }
 
+        // Mono's edit box keeps its text measured in the old font (the new widths are never
+        // worked out), so it clips the text at the old width: enter the text again.
+        protected override void OnFontChanged(System.EventArgs e)
+        {
+            base.OnFontChanged(e);
+            if (base.DropDownStyle != ComboBoxStyle.DropDownList)
+            {
+                string text = base.Text;
+                base.Text = "";
+                base.Text = text;
+            }
+        }
+
         protected override void OnSelectedIndexChanged(System.EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
