@@ -88,17 +88,18 @@ namespace Telerik.WinControls
             Arrange();
         }
 
-        // Icon and text side by side, the details below, the buttons in a row at the bottom. The
-        // icon is read from its image: Visible reads false until the form is shown.
+        // Icon and text side by side, the details below, the buttons in a row at the bottom. Which
+        // parts show is read from their contents: Visible reads false until the form is shown.
         private void Arrange()
         {
-            int textLeft = Gap + (iconBox.Image != null ? iconBox.Width + Gap : 0);
+            bool hasIcon = iconBox.Image != null, hasDetails = detailsBox.Text.Length > 0;
+            int textLeft = Gap + (hasIcon ? iconBox.Width + Gap : 0);
             Size textSize = TextRenderer.MeasureText(messageLabel.Text, messageLabel.Font, new Size(460, 0), TextFormatFlags.WordBreak);
             int width = textLeft + textSize.Width + Gap;
-            int top = Gap + System.Math.Max(textSize.Height, iconBox.Image != null ? iconBox.Height : 0) + Gap;
+            int top = Gap + System.Math.Max(textSize.Height, hasIcon ? iconBox.Height : 0) + Gap;
             Size buttonSize = new Size(90, messageLabel.Font.Height + 14);
             width = System.Math.Max(width, Gap + buttons.Length * (buttonSize.Width + Gap));
-            if (detailsBox.Visible)
+            if (hasDetails)
             {
                 width = System.Math.Max(width, 420);
                 detailsBox.Size = new Size(width - textLeft - Gap, 80);
