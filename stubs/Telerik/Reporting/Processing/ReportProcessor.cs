@@ -109,7 +109,8 @@ namespace Telerik.Reporting.Processing
         private void DrawSection(ReportSectionBase section, object row)
         {
             var items = section.Items.OfType<ReportItem>().OrderBy(i => i.Location.Y.Points).ToList();
-            var lines = items.ToDictionary(i => i, i => Lines(Text(i, row), i));
+            var fonts = items.ToDictionary(i => i, i => Font(i.Style));
+            var lines = items.ToDictionary(i => i, i => Lines(Text(i, row), i, fonts[i]));
             var tops = new Dictionary<ReportItem, double>();
             var heights = new Dictionary<ReportItem, double>();
             double height = section.Height.Points;
@@ -119,7 +120,7 @@ namespace Telerik.Reporting.Processing
                 double shift = items.TakeWhile(o => o != item).Where(o => o.Location.Y.Points + o.Size.Height.Points <= y)
                                     .Select(o => tops[o] + heights[o] - o.Location.Y.Points - o.Size.Height.Points).DefaultIfEmpty(0).Max();
                 tops[item] = y + Math.Max(0, shift);
-                heights[item] = Math.Max(h, lines[item].Count * LineHeight(item.Style));
+                heights[item] = Math.Max(h, lines[item].Count * fonts[item].GetHeight());
                 height = Math.Max(height, tops[item] + heights[item]);
             }
             if (top + height > bottom && top > marginTop)
@@ -130,7 +131,7 @@ namespace Telerik.Reporting.Processing
                 if (item is Shape)
                     graphics.DrawLine(XPens.Black, rect.Left, rect.Top + rect.Height / 2, rect.Right, rect.Top + rect.Height / 2);
                 else if (lines[item].Count > 0)
-                    DrawLines(lines[item], item.Style, rect);
+                    DrawLines(lines[item], fonts[item], item.Style, rect);
             }
             top += height;
         }
@@ -154,13 +155,11 @@ namespace Telerik.Reporting.Processing
             return new XFont(style.Font.Name ?? "Arial", size, style.Font.Bold ? XFontStyleEx.Bold : XFontStyleEx.Regular);
         }
 
-        private static double LineHeight(Style style) => Font(style).GetHeight();
-
         /// <summary>
         /// The text's lines: none for no text; one, when the item is a text box with TextWrap off;
         /// else broken at spaces to fit the item's width, a word wider than that where it no longer fits.
         /// </summary>
-        private List<string> Lines(string text, ReportItem item)
+        private List<string> Lines(string text, ReportItem item, XFont font)
         {
             var lines = new List<string>();
             if (string.IsNullOrEmpty(text))
@@ -170,7 +169,6 @@ namespace Telerik.Reporting.Processing
                 lines.Add(text);
                 return lines;
             }
-            var font = Font(item.Style);
             double width = item.Size.Width.Points;
             Func<string, bool> fits = t => graphics.MeasureString(t, font).Width <= width;
             string line = "";
@@ -199,9 +197,8 @@ namespace Telerik.Reporting.Processing
         }
 
         /// <summary>Draws the lines one under another, the block centred in the box's height.</summary>
-        private void DrawLines(List<string> lines, Style style, XRect rect)
+        private void DrawLines(List<string> lines, XFont font, Style style, XRect rect)
         {
-            var font = Font(style);
             var brush = style.Color.IsEmpty ? XBrushes.Black : new XSolidBrush(XColor.FromArgb(style.Color.ToArgb()));
             var format = new XStringFormat
             {
