@@ -137,6 +137,8 @@ namespace PeltaVel.Tests
                 Assert.Contains(MoodBase.GetListDirectories<BranchModel>(LoadData.FileTables.Branch), b => b.ID == "99");
                 form.Close();
             });
+            File.Delete(Path.Combine(Path.GetTempPath(), "PRIROREL_TEMPORAL", "Tables", "Branch.xml"));
+            LoadData.getBranches = MoodBase.GetListDirectories<BranchModel>(LoadData.FileTables.Branch);
         }
 
         [Fact]
