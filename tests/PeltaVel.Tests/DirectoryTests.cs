@@ -137,7 +137,7 @@ namespace PeltaVel.Tests
                 Assert.Contains(MoodBase.GetListDirectories<BranchModel>(LoadData.FileTables.Branch), b => b.ID == "99");
                 form.Close();
             });
-            File.Delete(Path.Combine(Path.GetTempPath(), "PRIROREL_TEMPORAL", "Tables", "Branch.xml"));
+            File.Delete(MoodBase.GetPathTemp(LoadData.FileTables.Branch));
             LoadData.getBranches = MoodBase.GetListDirectories<BranchModel>(LoadData.FileTables.Branch);
         }
 
