@@ -21,7 +21,7 @@ namespace PeltaVel.Classes
 
         /// <summary>
         /// A null argument throws a plain Exception. ImageMap is shared rather than cloned, so
-        /// disposing the image through one element affects the copy too. OfferElement is passed to
+        /// disposing the image through one element affects the copy too. A non-null OfferElement is passed to
         /// the GiftOfferElement constructor rather than assigned.
         /// </summary>
         public GiftListElement(GiftListElement gift)
@@ -35,7 +35,7 @@ namespace PeltaVel.Classes
             this.Image = gift.Image;
             this.Description = gift.Description;
             this.CardType = gift.CardType;
-            this.OfferElement = new GiftOfferElement(gift.OfferElement);
+            this.OfferElement = gift.OfferElement == null ? null : new GiftOfferElement(gift.OfferElement);
             this.ImageMap = gift.ImageMap;
         }
 

@@ -46,7 +46,7 @@ namespace PeltaVel.UC.usServiceNordelix
 
             lblNameData.Text = gift.Name;
             lblNotesData.Text = gift.Description;
-            lblPointsData.Text = gift.OfferElement.GiftPoint;
+            lblPointsData.Text = gift.OfferElement?.GiftPoint;
 
             var t = Task.Run(() => { pnlImage.BackgroundImage = gift.ImageMap; });
             pnlImage.Refresh();
