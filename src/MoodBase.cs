@@ -178,9 +178,10 @@ namespace PeltaVel
           if (!File.Exists(destinationPath))
           {
             // GetManifestResourceStream returns null for an unknown resource name. The exception
-            // that CopyTo then throws is reported by the catch below.
+            // thrown for that, before any file is created, is reported by the catch below.
             using (Stream source = resourceAssembly.GetManifestResourceStream(sourcePath))
             {
+              if (source == null) throw new FileNotFoundException(sourcePath);
               using (FileStream destination = new FileStream(destinationPath, FileMode.Create))
               {
                 source.CopyTo(destination);
