@@ -56,6 +56,7 @@ namespace PeltaVel.Tests
                 typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
                 await Ui.Until(() => branches.Controls.OfType<usrBranchDetails>().Any());
+                Assert.Equal(((StateModel)MoodBase.GetAnyThing(4, "1")).getEnName(), branches.Controls.OfType<usrBranchDetails>().Single().lblStateData.Text);
             });
         }
 

@@ -11,10 +11,14 @@ namespace PeltaVel.UC.usLayoutGrid
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private static usrBranchDetails instance;
+        private static string instanceId;
         public static usrBranchDetails GetInstance(string id)
         {
-            if (instance == null)
+            if (instance == null || instance.IsDisposed || instanceId != id)
+            {
                 instance = new usrBranchDetails(id);
+                instanceId = id;
+            }
             return instance;
         }
         #region Component Designer generated code
@@ -102,7 +106,7 @@ namespace PeltaVel.UC.usLayoutGrid
                     // set English city name
                     lblCityData.Text = listCity.getEnName();
                     //  state English  name
-                    if (listState != null  && this.Name == "usrAgentDetails")
+                    if (listState != null)
                         lblStateData.Text = listState.getEnName();
                     if (this.Name == "usrAgentDetails")
                         // set English country name
