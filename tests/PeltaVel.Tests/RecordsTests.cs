@@ -101,6 +101,22 @@ namespace PeltaVel.Tests
         }
 
         [Fact]
+        public void TransferQuery_GoCellOpensTheFirstRowsDetails()
+        {
+            Ui.Run(async () =>
+            {
+                var select = await Open("btnSelectOfTransfer");
+                App.Set(select, "txtCode", "1234");
+                App.Find<RadButton>(select, "btnQuery").PerformClick();
+                await Ui.Until(() => Top<usrGridsSelectes>() != null);
+                var grid = (DataGridView)App.Find<RadGridView>(Top<usrGridsSelectes>(), "gridReceived");
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["go"].Index, 0) });
+                await Ui.Until(() => Top<usrTransferQueryDetails>() != null);
+            });
+        }
+
+        [Fact]
         public void TransferQuery_StopsAndResumesATransfer_AndResendsIt()
         {
             Ui.Run(async () =>

@@ -164,7 +164,7 @@ namespace PeltaVel.UC.usLayoutGrid
         /// </summary>
         private void gridNotReceived_CellClick(object sender, GridViewCellEventArgs e)
         {
-            if (e.Row.Index != 0)
+            if (e.Row.Index >= 0)
             {
                 if (e.Column.Name == "go")
                 {
