@@ -87,7 +87,8 @@ namespace PeltaVel.UC.usLayoutGrid
                     }
                 }
             // Pinning min and max to the current width stops the icon column from resizing.
-            gridReportData.Columns["img"].MaxWidth = gridReportData.Columns["img"].MinWidth = gridReportData.Columns["img"].Width;
+            if (model != null)
+                gridReportData.Columns["img"].MaxWidth = gridReportData.Columns["img"].MinWidth = gridReportData.Columns["img"].Width;
         }
 
         private void gridReportData_ViewRowFormatting(object sender, RowFormattingEventArgs e)
