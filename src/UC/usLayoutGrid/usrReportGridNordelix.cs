@@ -114,6 +114,8 @@ namespace PeltaVel.UC.usLayoutGrid
 
         private void btnSavePDF_Click(object sender, EventArgs e)
         {
+            if (model == null)
+                return;
             MoodBase.StartExportFile(this,initNordelixReport());
         }        
     }
