@@ -48,8 +48,8 @@ namespace PeltaVel.UC.usServiceNordelix
             lblNotesData.Text = gift.Description;
             lblPointsData.Text = gift.OfferElement?.GiftPoint;
 
-            var t = Task.Run(() => { pnlImage.BackgroundImage = gift.ImageMap; });
-            pnlImage.Refresh();
+            var t = Task.Run(() => gift.ImageMap);
+            t.ContinueWith(r => { pnlImage.BackgroundImage = r.Result; pnlImage.Refresh(); }, TaskScheduler.FromCurrentSynchronizationContext());
 
             // Only type "1" offers branch pickup. Every other type gets the phone box instead.
             if (gift.GiftTypeID != "1")
