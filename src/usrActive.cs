@@ -136,7 +136,10 @@ namespace PeltaVel
 
             // This recomputes from the saved start each second, so the label stays correct after a
             // restart.
-            lblTime.Text = (TimeSpan.FromMinutes(min) - (DateTime.Now - startTime)).ToString(@"hh\:mm\:ss");
+            TimeSpan remaining = TimeSpan.FromMinutes(min) - (DateTime.Now - startTime);
+            if (remaining < TimeSpan.Zero)
+                remaining = TimeSpan.Zero;
+            lblTime.Text = remaining.ToString(@"hh\:mm\:ss");
 
             // The countdown ends only when the label reads exactly zero; it then clears the saved
             // state and re-enables Resend.
