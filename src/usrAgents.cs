@@ -140,7 +140,7 @@ namespace PeltaVel
                 }
 
                 var n = e.Row.Cells["Address"].Value;
-                if (n != null)
+                if (n != null && e.Row.ViewTemplate.Columns.Contains("TheAddress"))
                 {
                     if (n is LocalizeModel)
                     {

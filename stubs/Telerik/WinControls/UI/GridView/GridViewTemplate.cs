@@ -24,6 +24,11 @@ namespace Telerik.WinControls.UI
             get { return owner.DataSource; }
         }
 
+        public GridViewColumnCollection Columns
+        {
+            get { return owner.Columns; }
+        }
+
         public bool AllowAddNewRow { get; set; }
         public bool AllowCellContextMenu { get; set; }
         public bool AllowColumnChooser { get; set; }
