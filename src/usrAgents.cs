@@ -96,8 +96,9 @@ namespace PeltaVel
 
                 #endregion
             }
-            catch
+            catch (Exception ex)
             {
+                MoodBase.DoMessageBox(ex.Message, Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
             }
         }
         #endregion

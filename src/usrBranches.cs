@@ -91,7 +91,10 @@ namespace PeltaVel
 
                 btnAmolat.Image = PeltaVel.Properties.Resources.brokerage_icon;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MoodBase.DoMessageBox(ex.Message, lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+            }
 
         }
 
