@@ -93,7 +93,7 @@ namespace PeltaVel.SettingLayout
                     {
                         Dictionary<object, object> dic = new Dictionary<object, object>();
                         dic.Add("PersonCode", frmConfirmBox.PersonCode);
-                        var callresult = await ApiBase.GetInstance().EditOperation(dic, 8);
+                        var callresult = await ApiBase.GetInstance().EditOperation(dic, Classes.OperationType.DISABLE_USER);
                         if (callresult.isDone)
                         {
                             // This resumes on the UI thread after the await, so the window is

@@ -170,7 +170,7 @@ namespace PeltaVel.SettingLayout
                 // change.
                 onlyChange.Add("PersonCode", frmConfirmBox.PersonCode);
 
-                var response      = await ApiBase.GetInstance().EditOperation(onlyChange, 1);
+                var response      = await ApiBase.GetInstance().EditOperation(onlyChange, OperationType.UPDATE_USER);
                 var callresult    = response;
                 if (callresult.isDone)
                     foreach (var t in pro.GetFields())

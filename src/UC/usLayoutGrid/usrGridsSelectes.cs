@@ -223,7 +223,7 @@ namespace PeltaVel.UC.usLayoutGrid
                     // There is no further loaded page, so the next server page is TotalPages + 1
                     // and its rows are appended to the rows already bound. The grid is rebound
                     // only when the call reports isDone.
-                    var callresult = await ApiBase.GetInstance().SetData<bool>(SetParaQuery(transferQueryTypes, (grid.MasterTemplate.TotalPages + 1).ToString(), $"{LoadData.getDataTransfer.ID}"), 25);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(SetParaQuery(transferQueryTypes, (grid.MasterTemplate.TotalPages + 1).ToString(), $"{LoadData.getDataTransfer.ID}"), OperationType.TRANSFER_QUERY);
 
                     var list = (List<TransferElementModel>)grid.MasterTemplate.DataSource;
                     var getNext = grid.Name == "gridReceived" ? list.Concat(MoodBase.GetTransferReceived().ToList()).ToList() : list.Concat(MoodBase.GetTransferUnReceived().ToList()).ToList();

@@ -188,7 +188,7 @@ namespace PeltaVel.UC.usLayoutGrid
 
                 // The payload is built here, after the dialog, so it carries the reason just
                 // entered.
-                CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(changeSettengControls(), 29);
+                CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(changeSettengControls(), OperationType.STOP_TRANSFER);
 
                 if (callresult.isDone)
                 {

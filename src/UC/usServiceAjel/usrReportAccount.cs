@@ -53,7 +53,7 @@ namespace PeltaVel.UC.usServiceAjel
                     accountreport.Add("ToDate", String.Format("{0:yyyy/MM/dd}", dateTimePickerEnd.Value));
                     accountreport.Add("PersonCode", txtCode.Text);
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    CallResultModel callresult = await ApiBase.GetInstance().SetData<AccountStatmentModel>(accountreport, 24);
+                    CallResultModel callresult = await ApiBase.GetInstance().SetData<AccountStatmentModel>(accountreport, OperationType.REPORT_ACCOUNT);
 
                     // When isDone is false, this method shows no message.
                     if (callresult.isDone)

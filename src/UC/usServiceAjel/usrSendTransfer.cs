@@ -75,7 +75,7 @@ namespace PeltaVel.UC.usServiceAjel
             MoodBase.SetDropDownSource(LoadData.getBranches, cmbTargetBranch, "ID", Language.lng.names.ToString());
             cmbPurpose.DataSource = LoadData.lstPorpose;
             // doPayment passes this operation id to SetData.
-            oprationid = 18;
+            oprationid = OperationType.SEND_TRANSFER;
             if (resend != null)
                 setDataToControls();
             txtReceiverName.Focus();

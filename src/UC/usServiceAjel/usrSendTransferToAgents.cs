@@ -94,7 +94,7 @@ namespace PeltaVel.UC.usServiceAjel
                      "ID",
                            lng.names.ToString());
             cmbPurpose.DataSource = LoadData.lstPorpose;
-            oprationid = 31;
+            oprationid = Classes.OperationType.SEND_TRANSFER_TO_AGENT;
             if (resend != null)
                 setDataToControls();
             txtReceiverName.Focus();

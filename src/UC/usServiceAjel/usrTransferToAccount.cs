@@ -44,7 +44,7 @@ namespace PeltaVel.UC.usServiceAjel
 
                     frmConfirmBox.PersonCode = txtCode.Text;
 
-                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryTransfer, 19);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryTransfer, OperationType.TRANSFER_TO_AJEL_ACCOUNT);
 
                     // Only direct children of these three control types are reset, and only when
                     // the call reports done, so a failed transfer leaves the entered values in

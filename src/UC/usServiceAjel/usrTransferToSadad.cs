@@ -45,7 +45,7 @@ namespace PeltaVel.UC.usServiceAjel
 
                 frmConfirmBox.PersonCode = txtCode.Text;
 
-                CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryTransfer, 20);
+                CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryTransfer, OperationType.TRANSFER_TO_SADAD_ACCOUNT);
 
                 if (callresult.isDone)
                 {

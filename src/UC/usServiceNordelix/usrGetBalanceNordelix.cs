@@ -40,7 +40,7 @@ namespace PeltaVel.UC.usServiceNordelix
                     {
                         {"PersonCode",txtCode.Text }
                     };
-                    var callresult = await ApiBase.GetInstance().SetData<GiftBalanceResponse>(dictionaryTransfer, 33);
+                    var callresult = await ApiBase.GetInstance().SetData<GiftBalanceResponse>(dictionaryTransfer, OperationType.GetBalanceNordelix);
                     // When the call does not succeed, the label keeps whatever it showed before.
                     if (callresult.isDone)
                     {

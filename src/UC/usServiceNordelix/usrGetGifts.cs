@@ -68,7 +68,7 @@ namespace PeltaVel.UC.usServiceNordelix
             MoodBase.StartLoading(frmHome.GetInstance());
             try
             {
-                var callresult = await ApiBase.GetInstance().SetData<GiftListResponse>(new Dictionary<dynamic, object>(), 32);
+                var callresult = await ApiBase.GetInstance().SetData<GiftListResponse>(new Dictionary<dynamic, object>(), OperationType.GetGifts);
                 if (callresult.isDone)
                 {
                     var elements = callresult.resultModel.Elements;

@@ -91,7 +91,7 @@ namespace PeltaVel.UC.usServiceNordelix
                     if (MoodBase.IsValidSuccess(new Control[] { cmbTsrgets, txtCode }, null))
                     {
                         request.DeliveredPlace = cmbTsrgets.SelectedValue.ToString();
-                        CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(request, 36);
+                        CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(request, OperationType.GiftsReplacement);
                         if (callresult.isDone)
                         {
                             // The inputs are cleared only on success, so a failed request can be
@@ -107,7 +107,7 @@ namespace PeltaVel.UC.usServiceNordelix
                     if (MoodBase.IsValidSuccess(new Control[] { txtPhone, txtCode }, null))
                     {
                         request.MobileNumber = txtPhone.Text;
-                        CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(request, 36);
+                        CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(request, OperationType.GiftsReplacement);
                         if (callresult.isDone)
                         {
                             cmbTsrgets.ResetText();

@@ -46,7 +46,7 @@ namespace PeltaVel.UC.usServiceNordelix
 					// This is set before the call, so it keeps this code even when the request
 					// fails.
 					frmConfirmBox.PersonCode = txtCode.Text;
-					CallResultModel callresult = await ApiBase.GetInstance().SetData<GiftStatementResponse>(accountreport, 34);
+					CallResultModel callresult = await ApiBase.GetInstance().SetData<GiftStatementResponse>(accountreport, OperationType.GetStatementNordelix);
 					// When isDone is false, this method shows no message.
 					if (callresult.isDone)
 					{

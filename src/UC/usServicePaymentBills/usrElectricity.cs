@@ -42,7 +42,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                     {"PersonCode" , txtCode.Text }
                 };
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, 15);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, OperationType.ELECTRICITY_BILL);
 
                     // A call that is not done leaves the inputs in place so the user can retry.
                     // Labels are never reset.

@@ -38,7 +38,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                         {"PersonCode", txtCode.Text}
                     };
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, 12);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, OperationType.SABAFONE_BILL);
                     if (callresult.isDone)
                     {
                         // On success, only combo boxes, masked numbers and clearable text boxes

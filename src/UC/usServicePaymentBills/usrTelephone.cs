@@ -67,9 +67,9 @@ namespace PeltaVel.UC.usServicePaymentBills
                     // Line type "1" sends operation 9 and every other value sends 17, so this test
                     // must match the keys in dictionaryTypeLineLand.
                     if (cmbTypeNumber.SelectedValue.ToString() == "1")
-                        oprType = 9;
+                        oprType = Classes.OperationType.LAND_LINE_BILL;
                     else
-                        oprType = 17;
+                        oprType = Classes.OperationType.TELL_YEMEN_BILL;
 
                     var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, oprType);
 

@@ -61,7 +61,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                         };
 
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, 14);
+                    var callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, OperationType.WATER_BILL);
                     if (callresult.isDone)
                     {
                         // Only direct children of these three types are reset; pnlTopic's children

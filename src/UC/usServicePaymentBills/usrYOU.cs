@@ -65,7 +65,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                 };
                 frmConfirmBox.PersonCode = txtCode.Text;
                 CallResultModel callresult =
-                    await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, 11);
+                    await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, OperationType.YOU_BILL);
                 // Fields are cleared only on success, so a failed payment keeps its input. Only
                 // direct children of these types are reset.
                 if (callresult.isDone)

@@ -56,7 +56,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                     { "PersonCode",this.txtCode.Text }
                 };
                 frmConfirmBox.PersonCode = this.txtCode.Text;
-                CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, 10);
+                CallResultModel callresult = await ApiBase.GetInstance().SetData<bool>(dictionaryPaymenType, OperationType.YEMEN_MOBILE_BILL);
                 if (callresult.isDone)
                 {
                     // Only direct children are walked, and the inputs are kept when isDone is
