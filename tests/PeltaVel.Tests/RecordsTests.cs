@@ -100,15 +100,21 @@ namespace PeltaVel.Tests
             return LoadData.getDataTransfer.UnDelivereds.Single(t => t.TransferNumber == "7000902").IsStop;
         }
 
+        /// <summary>Asks for all of ali's transfers and waits for the two grids.</summary>
+        static async Task QueryTransfers()
+        {
+            var select = await Open("btnSelectOfTransfer");
+            App.Set(select, "txtCode", "1234");
+            App.Find<RadButton>(select, "btnQuery").PerformClick();
+            await Ui.Until(() => Top<usrGridsSelectes>() != null);
+        }
+
         [Fact]
         public void TransferQuery_GoCellOpensTheFirstRowsDetails()
         {
             Ui.Run(async () =>
             {
-                var select = await Open("btnSelectOfTransfer");
-                App.Set(select, "txtCode", "1234");
-                App.Find<RadButton>(select, "btnQuery").PerformClick();
-                await Ui.Until(() => Top<usrGridsSelectes>() != null);
+                await QueryTransfers();
                 var grid = (DataGridView)App.Find<RadGridView>(Top<usrGridsSelectes>(), "gridReceived");
                 typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["go"].Index, 0) });
@@ -121,10 +127,7 @@ namespace PeltaVel.Tests
         {
             Ui.Run(async () =>
             {
-                var select = await Open("btnSelectOfTransfer");
-                App.Set(select, "txtCode", "1234");
-                App.Find<RadButton>(select, "btnQuery").PerformClick();
-                await Ui.Until(() => Top<usrGridsSelectes>() != null);
+                await QueryTransfers();
                 var grid = App.Find<RadGridView>(Top<usrGridsSelectes>(), "gridNotReceived");
                 var row = grid.Rows.First(r => r.Cells["TransferNumber"].Value + "" == "7000902");
                 typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
