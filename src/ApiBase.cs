@@ -156,9 +156,8 @@ namespace PeltaVel
 
 public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
         {
-            // postresult is an instance field; it is replaced on every call, and the same object
-            // is returned to the caller.
-            postresult = new CallResultModel();
+            // postresult is local to each call, so calls that overlap never share a result.
+            CallResultModel postresult = new CallResultModel();
             try
             {
                 // With no network interface up, no request is sent and ErrorCode 0 marks the
@@ -167,7 +166,7 @@ public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
                 {
                     postresult.resultModel = new ErrorResponseModel { ErrorCode = 0, Message = lng.errorNet, ErrorLink = lng.errorNet, Success = false };
                     postresult.isDone = false;
-                    return this.postresult;
+                    return postresult;
                 }
             HttpClient client = this.GetClientHeaders();
             // The relative URI is built from apiName; for example, "GetCommission" gives
@@ -179,8 +178,8 @@ public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
             if ((response.StatusCode == HttpStatusCode.Forbidden) || (response.StatusCode == HttpStatusCode.NotFound))
             {
                     ErrorResponseModel x1 = new ErrorResponseModel { ErrorCode = 403, Message = lng.msgServicestop };
-                    this.postresult.resultModel = x1;
-                    this.postresult.isDone = false;
+                    postresult.resultModel = x1;
+                    postresult.isDone = false;
                     this.moveToNextApiIndex();
             }
             else if (response.IsSuccessStatusCode)
@@ -190,8 +189,8 @@ public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
                 // none of the catches here handle, so it reaches the caller. The wrappers below
                 // catch it and return a fresh result with isDone false.
                 T reseption = response.Content.ReadAsAsync<T>().Result;
-                this.postresult.resultModel = reseption;
-                this.postresult.isDone = true;
+                postresult.resultModel = reseption;
+                postresult.isDone = true;
             }
             else
             {
@@ -203,8 +202,8 @@ public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
                     {
                         resError.Message = lng.msgServicestop;
                     }
-                this.postresult.resultModel = resError;
-                this.postresult.isDone = false;
+                postresult.resultModel = resError;
+                postresult.isDone = false;
             }
         }
             catch (TaskCanceledException ex)
@@ -225,7 +224,7 @@ public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
                 postresult.isDone = false;
 
             }
-            return this.postresult;
+            return postresult;
         }
 
 /// <summary>
@@ -234,7 +233,7 @@ public    async Task<CallResultModel> PostAPI<T>(String apiName, Object arg)
 /// </summary>
 public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
         {
-            postresult = new CallResultModel();
+            CallResultModel postresult = new CallResultModel();
             try
             {
                 if (!NetworkInterface.GetIsNetworkAvailable())
@@ -244,15 +243,15 @@ public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
                     // message box above.
                     postresult.resultModel = new ErrorResponseModel { ErrorCode = 0, Message = "", ErrorLink = lng.errorNet, Success = false };
                     postresult.isDone = false;
-                    return this.postresult;
+                    return postresult;
                 }
                 HttpClient client = this.GetClientHeaders();
                 HttpResponseMessage response = await client.PostAsJsonAsync(string.Format("v1/{0}/", apiName), arg);
                 if ((response.StatusCode == HttpStatusCode.Forbidden) || (response.StatusCode == HttpStatusCode.NotFound))
                 {
                     ErrorResponseModel x1 = new ErrorResponseModel { ErrorCode = 403, Message = lng.msgServicestop };
-                    this.postresult.resultModel = x1;
-                    this.postresult.isDone = false;
+                    postresult.resultModel = x1;
+                    postresult.isDone = false;
                     this.moveToNextApiIndex();
                     MoodBase.DoMessageBox("  " + x1.Message + "  \n  " + lng.CodeError + " " + x1.ErrorCode, lng.Error, MessageBoxButtons.OK, RadMessageIcon.Error, "");
                 }
@@ -260,13 +259,13 @@ public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
                 {
                     response.EnsureSuccessStatusCode();
                     T reseption = response.Content.ReadAsAsync<T>().Result;
-                    this.postresult.resultModel = reseption;
-                    this.postresult.isDone = true;
+                    postresult.resultModel = reseption;
+                    postresult.isDone = true;
                 }
 
                 else
                 {
-                    ErrorResponseModel resError = response.Content.ReadAsAsync<ErrorResponseModel>().Result;
+                    ErrorResponseModel resError = response.Content.ReadAsAsync<ErrorResponseModel>().Result ?? new ErrorResponseModel { ErrorCode = (int)response.StatusCode, Message = response.ReasonPhrase };
                     if (response.StatusCode == HttpStatusCode.Forbidden)
                     {
                         resError.Message = lng.msgServicestop;
@@ -303,8 +302,8 @@ public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
                         default:
                             break;
                     }
-                    this.postresult.resultModel = resError;
-                    this.postresult.isDone = false;
+                    postresult.resultModel = resError;
+                    postresult.isDone = false;
                 }
             }
             catch (TaskCanceledException ex)
@@ -325,7 +324,7 @@ public    async Task<CallResultModel> PostAPIFC<T>(String apiName, Object arg)
                 postresult.isDone = false;
 
             }
-            return this.postresult;
+            return postresult;
         }
 
         /// <summary>
