@@ -43,7 +43,6 @@ namespace PeltaVel
         private List<string> LIST_API = new List<string>() { "api.example", "api.example", "api.example", "api.example" };
 
         private static ApiBase instance = null;
-        private CallResultModel postresult;
         public ApiBase()
         {
 
